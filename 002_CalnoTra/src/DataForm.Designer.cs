@@ -4,6 +4,73 @@ namespace CalnoTra
 {
     public partial class DataForm
     {
+        private System.ComponentModel.IContainer components = null;
+        public System.Windows.Forms.ListBox listBox1;
+        public System.Windows.Forms.ListBox listBox2;
+        public System.Windows.Forms.ListBox listBox3;
+        public System.Windows.Forms.ListBox listBox4;
+        public System.Windows.Forms.ListBox listBox5;
+        public System.Windows.Forms.ListBox listBox6;
+        public System.Windows.Forms.ListBox listBox7;
+        public System.Windows.Forms.ListBox listBox8;
+        public System.Windows.Forms.ListBox listBox9;
+        public System.Windows.Forms.ListBox listBox10;
+        public System.Windows.Forms.ListBox listBox11;
+        public System.Windows.Forms.ListBox listBox12;
+        public System.Windows.Forms.ListBox listBox13;
+        public System.Windows.Forms.ListBox listBox14;
+        public System.Windows.Forms.ListBox listBox15;
+        public System.Windows.Forms.ListBox listBox16;
+        public System.Windows.Forms.ListBox listBox17;
+        public System.Windows.Forms.ListBox listBox18;
+        public System.Windows.Forms.ListBox listBox19;
+        public System.Windows.Forms.ListBox listBox20;
+        public System.Windows.Forms.ListBox listBox21;
+        public System.Windows.Forms.ListBox listBox22;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.listBox2 = new System.Windows.Forms.ListBox();
+            this.listBox3 = new System.Windows.Forms.ListBox();
+            this.listBox4 = new System.Windows.Forms.ListBox();
+            this.listBox5 = new System.Windows.Forms.ListBox();
+            this.listBox6 = new System.Windows.Forms.ListBox();
+            this.listBox7 = new System.Windows.Forms.ListBox();
+            this.listBox8 = new System.Windows.Forms.ListBox();
+            this.listBox9 = new System.Windows.Forms.ListBox();
+            this.listBox10 = new System.Windows.Forms.ListBox();
+            this.listBox11 = new System.Windows.Forms.ListBox();
+            this.listBox12 = new System.Windows.Forms.ListBox();
+            this.listBox13 = new System.Windows.Forms.ListBox();
+            this.listBox14 = new System.Windows.Forms.ListBox();
+            this.listBox15 = new System.Windows.Forms.ListBox();
+            this.listBox16 = new System.Windows.Forms.ListBox();
+            this.listBox17 = new System.Windows.Forms.ListBox();
+            this.listBox18 = new System.Windows.Forms.ListBox();
+            this.listBox19 = new System.Windows.Forms.ListBox();
+            this.listBox20 = new System.Windows.Forms.ListBox();
+            this.listBox21 = new System.Windows.Forms.ListBox();
+            this.listBox22 = new System.Windows.Forms.ListBox();
+            this.SuspendLayout();
+            // The parts fill the lists and lay them out; Part22 adds them to the form and resumes
+            // layout, so it runs last.
+            InitializeComponentPart4();
+            InitializeComponentPart11();
+            InitializeComponentPart12();
+            InitializeComponentPart19();
+            InitializeComponentPart22();
+        }
+
         private void InitializeComponentPart11()
         {
             this.listBox10.Location = new System.Drawing.Point(99, 47);

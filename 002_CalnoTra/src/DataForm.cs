@@ -4,6 +4,11 @@ namespace CalnoTra
 {
     public partial class DataForm : Form
     {
+        public DataForm()
+        {
+            InitializeComponent();
+        }
+
         private void InitializeComponentPart4()
         {
             // 

@@ -144,7 +144,7 @@ namespace CalnoTra
 
         DateTime getCurrentDate()
         {
-            return dateInstalled;
+            return DateTime.Today;
         }
 
         void compareDate()
