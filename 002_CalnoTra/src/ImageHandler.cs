@@ -1,0 +1,23 @@
+using System.Drawing;
+
+namespace CalnoTra
+{
+    /// <summary>
+    /// Holds the bitmap that rotations and flips work on.
+    /// </summary>
+    public class ImageHandler
+    {
+        public Bitmap CurrentBitmap { get; set; }
+
+        /// <summary>
+        /// Replaces CurrentBitmap with a turned copy. The bitmap handed in is left as it was, since
+        /// Form1 often hands in the same bitmap twice in a row.
+        /// </summary>
+        public void RotateFlip(RotateFlipType type)
+        {
+            Bitmap copy = new Bitmap(CurrentBitmap);
+            copy.RotateFlip(type);
+            CurrentBitmap = copy;
+        }
+    }
+}
