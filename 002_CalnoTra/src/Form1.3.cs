@@ -31,7 +31,7 @@ namespace CalnoTra {
                     FileIndex--;
                     // The item's text is joined to the folder path, so it is taken as a bare file
                     // name within dri.
-                    string nfi = listBox1.Items[FileIndex].ToString();
+                    string nfi = ((FileInfo)listBox1.Items[FileIndex]).Name;
                     fli = new FileInfo(dri.FullName + "\\" + nfi);
                     Text_FileName.Text = fli.Name;
 
@@ -150,7 +150,7 @@ namespace CalnoTra {
                     FlushMemory();
 
                     FileIndex++;
-                    String nfi = listBox1.Items[FileIndex].ToString();
+                    String nfi = ((FileInfo)listBox1.Items[FileIndex]).Name;
                     fli = new FileInfo(dri.FullName + "\\" + nfi);
                     Text_FileName.Text = fli.Name;
 

@@ -492,4 +492,18 @@ namespace CalnoTra
 			this.listBox19.FormattingEnabled = true;
 		}
 	}
+
+	static class Program
+	{
+		/// <summary>
+		/// The program's entry point.
+		/// </summary>
+		[System.STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new Form1());
+		}
+	}
 }
