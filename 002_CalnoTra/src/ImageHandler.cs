@@ -15,7 +15,10 @@ namespace CalnoTra
         /// </summary>
         public void RotateFlip(RotateFlipType type)
         {
-            Bitmap copy = new Bitmap(CurrentBitmap);
+            // libgdiplus leaves a bitmap that was drawn into (as new Bitmap(image) is) unflipped
+            // by RotateNoneFlipX, so the turn is made on a clone of that copy.
+            Bitmap copy;
+            using (Bitmap drawn = new Bitmap(CurrentBitmap)) copy = (Bitmap)drawn.Clone();
             copy.RotateFlip(type);
             CurrentBitmap = copy;
         }

@@ -124,6 +124,8 @@ namespace CalnoTra.Tests
             Assert.Equal(new Size(2, 4), h.CurrentBitmap.Size);
             Assert.Equal(new Size(4, 2), b.Size);
             SameRgb(Color.Red, h.CurrentBitmap.GetPixel(0, 3));
+            h.RotateFlip(RotateFlipType.RotateNoneFlipX);
+            SameRgb(Color.Red, h.CurrentBitmap.GetPixel(1, 3));
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,8 +8,7 @@ namespace CalnoTra.Tests
     {
         static void Raise(Control c, string method, MouseButtons button, int x, int y)
         {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+            Driver.Raise(c, method, new MouseEventArgs(button, 1, x, y, 0));
         }
 
         static pictureViewer Viewer(out Panel panel)

@@ -25,7 +25,7 @@ namespace CalnoTra.Tests
         {
             SplashForm spf = new SplashForm();
             spf.buying = true;
-            Dialogs.Field<TextBox>(spf, "textBox1").Text = key;
+            Driver.Field<TextBox>(spf, "textBox1").Text = key;
             spf.radioButton2.Checked = evaluate;
             spf.Show();
             return spf;
@@ -43,7 +43,7 @@ namespace CalnoTra.Tests
             string serial;
             using (DataForm pr = new DataForm()) serial = pr.listBox12.Items[3].ToString();
             SplashForm spf = Next(serial, false);
-            Assert.Empty(Dialogs.Answer(() => Dialogs.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
+            Assert.Empty(Driver.Answer(() => Driver.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
             Assert.True(spf.panel2.Visible);
 
             RichTextBox rtb = new RichTextBox();
@@ -58,7 +58,7 @@ namespace CalnoTra.Tests
             foreach (string key in new[] { "", "AAAAAA-BBBBBB-CCCCCC-DDDDDD-EEEEE" })
             {
                 SplashForm spf = Next(key, false);
-                Assert.Single(Dialogs.Answer(() => Dialogs.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
+                Assert.Single(Driver.Answer(() => Driver.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
                 Assert.True(spf.panel1.Visible);
                 Assert.False(File.Exists(LicenceFile));
                 Assert.Null(Stored("Int"));
@@ -69,13 +69,13 @@ namespace CalnoTra.Tests
         public void Trial_RecordsItsFirstDayAndEndsAfterThirtyDays()
         {
             SplashForm spf = Next("", true);
-            Assert.Empty(Dialogs.Answer(() => Dialogs.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
+            Assert.Empty(Driver.Answer(() => Driver.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
             Assert.True(spf.panel2.Visible);
             Assert.Equal(DateTime.Today, DateTime.Parse(Stored("Eval").ToString()));
 
             Registry.CurrentUser.CreateSubKey("Software\\\\Rentetra").SetValue("Eval", DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"));
             spf = Next("", true);
-            Assert.Single(Dialogs.Answer(() => Dialogs.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
+            Assert.Single(Driver.Answer(() => Driver.Call(spf, "vButton1_Click", spf, EventArgs.Empty)));
             Assert.True(spf.panel1.Visible);
         }
     }

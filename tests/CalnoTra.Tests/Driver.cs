@@ -10,13 +10,14 @@ using Xunit;
 namespace CalnoTra.Tests
 {
     /// <summary>
-    /// Answers the modal dialogs (message boxes, file dialogs) that open while an action runs.
+    /// Drives forms as a user would: raises control events and answers the modal dialogs
+    /// (message boxes, file dialogs, the program's own dialogs) that open meanwhile.
     /// </summary>
-    static class Dialogs
+    static class Driver
     {
         /// <summary>
-        /// Runs action; every modal form that opens meanwhile is answered with answer(form) (Cancel
-        /// when null). Returns the captions of the forms that were answered.
+        /// Runs action; every modal form that opens meanwhile is handed to answer (Cancel when
+        /// null), and closed with its result unless answer closed it. Returns the captions seen.
         /// </summary>
         public static List<string> Answer(Action action, Func<Form, DialogResult> answer = null)
         {
@@ -27,10 +28,11 @@ namespace CalnoTra.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.Modal && f.Visible)
+                    if (f.Modal && f.Visible && !seen.Contains(f.Text + f.GetHashCode()))
                     {
-                        seen.Add(f.Text);
-                        f.DialogResult = answer == null ? DialogResult.Cancel : answer(f);
+                        seen.Add(f.Text + f.GetHashCode());
+                        DialogResult r = answer == null ? DialogResult.Cancel : answer(f);
+                        if (!f.IsDisposed && f.Visible) f.DialogResult = r;
                     }
                 }
             };
@@ -38,6 +40,19 @@ namespace CalnoTra.Tests
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
+        }
+
+        /// <summary>Raises a control's event through its protected On... method.</summary>
+        public static void Raise(Control c, string onMethod, EventArgs args)
+        {
+            typeof(Control).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                .First(m => m.Name == onMethod && m.GetParameters().Length == 1)
+                .Invoke(c, new object[] { args });
+        }
+
+        public static void LeftClick(Control c)
+        {
+            Raise(c, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
         }
 
         public static void Call(object target, string method, params object[] args)

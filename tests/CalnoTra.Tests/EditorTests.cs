@@ -1,0 +1,272 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace CalnoTra.Tests
+{
+    /// <summary>
+    /// Form1 as Main creates it, behind the licence check: a listed key is registered through
+    /// SplashForm first, and the presets folder lies beside the program as the host sees it.
+    /// </summary>
+    public class EditorTests : IDisposable
+    {
+        static readonly string Beside = Application.StartupPath;
+        protected readonly string dir = Path.Combine(Path.GetTempPath(), "calnotra-" + Guid.NewGuid().ToString("N"));
+        protected readonly Form1 form;
+
+        public EditorTests()
+        {
+            Directory.CreateDirectory(Path.Combine(Beside, "Effect"));
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Effect")))
+                File.Copy(f, Path.Combine(Beside, "Effect", Path.GetFileName(f)), true);
+            File.Copy(Path.Combine(Beside, "Effect", "Sepia.pelb"), Path.Combine(Beside, "Effect", "Mine.pelb"), true);
+
+            SplashForm spf = new SplashForm();
+            spf.buying = true;
+            using (DataForm pr = new DataForm()) Driver.Field<TextBox>(spf, "textBox1").Text = pr.listBox22.Items[0].ToString();
+            spf.Show();
+            Driver.Call(spf, "vButton1_Click", spf, EventArgs.Empty);
+            spf.Dispose();
+
+            Directory.CreateDirectory(dir);
+            Picture(40, 30, Color.FromArgb(120, 100, 80), Color.FromArgb(120, 100, 80)).Save(Path.Combine(dir, "a.jpg"), ImageFormat.Jpeg);
+            Picture(40, 30, Color.White, Color.Red).Save(Path.Combine(dir, "b.png"), ImageFormat.Png);
+            Picture(60, 60, Color.FromArgb(200, 30, 30), Color.FromArgb(200, 30, 30)).Save(Path.Combine(dir, "c.bmp"), ImageFormat.Bmp);
+
+            Form1 created = null;
+            // The host's own command line reaches Form1 as a picture to open; its error is answered.
+            Driver.Answer(() => created = new Form1());
+            form = created;
+            form.Show();
+            Open("a.jpg");
+        }
+
+        public void Dispose()
+        {
+            Driver.Answer(() => form.Close(), f => DialogResult.No);
+            form.Dispose();
+            File.Delete(Path.Combine(Beside, "Photo7Reg.p7reg"));
+            Directory.Delete(Path.Combine(Beside, "Effect"), true);
+            Registry.CurrentUser.DeleteSubKeyTree("Software\\\\Rentetra", false);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>A picture of one colour whose top-left 4x4 corner has another.</summary>
+        static Bitmap Picture(int w, int h, Color fill, Color corner)
+        {
+            Bitmap b = new Bitmap(w, h);
+            for (int y = 0; y < h; y++)
+                for (int x = 0; x < w; x++)
+                    b.SetPixel(x, y, x < 4 && y < 4 ? corner : fill);
+            return b;
+        }
+
+        protected T Get<T>(string name)
+        {
+            return Driver.Field<T>(form, name);
+        }
+
+        protected pictureViewer Viewer { get { return Get<pictureViewer>("pcr"); } }
+        protected ListBox History { get { return Get<ListBox>("listBox2"); } }
+
+        /// <summary>Runs a user's action and fails on any dialog that answer does not expect.</summary>
+        protected void Do(Action action, Func<Form, DialogResult> answer = null)
+        {
+            List<string> seen = Driver.Answer(action, answer ?? (f => { throw new Xunit.Sdk.XunitException("Unexpected dialog: " + f.Text); }));
+            if (answer == null) Assert.Empty(seen);
+        }
+
+        protected void Open(string name)
+        {
+            Do(() => Driver.Call(form, "OpenImage", Path.Combine(dir, name)));
+        }
+
+        protected void Type(string textBox, string value)
+        {
+            TextBox t = Get<TextBox>(textBox);
+            t.Text = value;
+            Do(() => Driver.Raise(t, "OnKeyUp", new KeyEventArgs(Keys.Return)));
+        }
+
+        protected void Click(string button, Func<Form, DialogResult> answer = null)
+        {
+            Do(() => Driver.LeftClick(Get<Control>(button)), answer);
+        }
+
+        [Fact]
+        public void OpenImage_FillsTheInfoAndTheFolderList()
+        {
+            Assert.Equal("40x30", Get<Label>("Label_Size").Text);
+            Assert.Equal("a.jpg", Get<TextBox>("Text_FileName").Text);
+            Assert.Equal(Path.Combine(dir, "a.jpg"), Get<TextBox>("textBoxLoc").Text);
+            Assert.Equal(3, Get<ListBox>("listBox1").Items.Count);
+            Assert.True(Get<VButton>("vButton3").Enabled);
+            Assert.Equal(new Size(40, 30), Viewer.Image.Size);
+        }
+
+        [Fact]
+        public void TypedAdjustment_ChangesThePictureAndAddsItsHistoryLine()
+        {
+            int before = Viewer.Image.GetPixel(20, 20).R;
+            Type("Text_Brightness", "50");
+            Assert.True(Viewer.Image.GetPixel(20, 20).R > before + 20);
+            Assert.Equal("Brightness Value: 50", History.Items[0]);
+            Assert.Equal(2, Get<ArrayList>("UndoimgList").Count);
+        }
+
+        [Fact]
+        public void OlderHistoryLine_RestoresThatStepsValuesAndPicture()
+        {
+            Type("Text_Brightness", "50");
+            Type("Text_Contrast", "40");
+            Do(() => History.SelectedIndex = 1);
+            Assert.Equal(50, Get<TrackBar>("Bar_Brightness").Value);
+            Assert.Equal(0, Get<TrackBar>("Bar_Contrast").Value);
+            Assert.Same(Get<ArrayList>("UndoimgList")[1], Viewer.Image);
+        }
+
+        [Fact]
+        public void SystemPreset_SetsItsSliders()
+        {
+            ListBox presets = Get<ListBox>("listBox3");
+            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Sepia"));
+            Assert.Equal(60, Get<TrackBar>("Bar_Temp").Value);
+            Assert.Equal(-70, Get<TrackBar>("Bar_Saturation").Value);
+            Assert.Equal("Effect Value: Sepia", History.Items[0]);
+        }
+
+        [Fact]
+        public void SavedPreset_IsWrittenAndLoadsBack()
+        {
+            Type("Text_Temp", "25");
+            Click("vButton17", f =>
+            {
+                Form_EffectSave fes = (Form_EffectSave)f;
+                fes.textBox1.Text = "Saved";
+                Driver.LeftClick(fes.Button_SaveEffect);
+                return DialogResult.OK;
+            });
+            Assert.True(File.Exists(Path.Combine(Beside, "Effect", "Saved.pelb")));
+            Type("Text_Temp", "0");
+            ListBox presets = Get<ListBox>("listBox3");
+            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Saved"));
+            Assert.Equal(25, Get<TrackBar>("Bar_Temp").Value);
+        }
+
+        [Fact]
+        public void DeletingPresets_RemovesUserFilesOnly()
+        {
+            ListBox presets = Get<ListBox>("listBox3");
+            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Sepia"));
+            Click("vButton18", f => DialogResult.Yes);
+            Assert.True(File.Exists(Path.Combine(Beside, "Effect", "Sepia.pelb")));
+
+            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Mine"));
+            Click("vButton18", f => DialogResult.Yes);
+            Assert.False(File.Exists(Path.Combine(Beside, "Effect", "Mine.pelb")));
+            Assert.DoesNotContain("Mine", presets.Items.Cast<object>());
+        }
+
+        [Fact]
+        public void Save_WritesTheEditedPicture()
+        {
+            Type("Text_Brightness", "50");
+            Click("Button_Save");
+            using (Bitmap saved = new Bitmap(Path.Combine(dir, "a.jpg")))
+                Assert.True(saved.GetPixel(20, 20).R > 140);
+        }
+
+        [Fact]
+        public void SaveAs_WritesTheChosenFileAndMakesItCurrent()
+        {
+            string target = Path.Combine(dir, "d.png");
+            Click("Button_SaveAs", f => FileDialogs.Choose(f, target));
+            Assert.True(File.Exists(target));
+            Assert.Equal("d.png", Get<TextBox>("Text_FileName").Text);
+            Assert.Equal(4, Get<ListBox>("listBox1").Items.Count);
+        }
+
+        [Fact]
+        public void ForwardAndBackward_StepThroughTheFolder()
+        {
+            Click("vButton3");
+            Assert.Equal("b.png", Get<TextBox>("Text_FileName").Text);
+            Click("vButton3");
+            Assert.Equal("c.bmp", Get<TextBox>("Text_FileName").Text);
+            Assert.False(Get<VButton>("vButton3").Enabled);
+            Click("vButton2");
+            Assert.Equal("b.png", Get<TextBox>("Text_FileName").Text);
+            Assert.Equal(new Size(40, 30), Viewer.Image.Size);
+        }
+
+        [Fact]
+        public void Resize_KeepsTheRatio()
+        {
+            Click("vButton7", f =>
+            {
+                Resize rsz = (Resize)f;
+                rsz.textBox1.Text = "20";
+                Driver.LeftClick(rsz.vButton1);
+                return DialogResult.OK;
+            });
+            Assert.Equal(new Size(20, 15), Viewer.Image.Size);
+            Assert.Equal("Resize Value: width=20 height=15", History.Items[0]);
+        }
+
+        [Fact]
+        public void RotateAndFlip_TurnThePictureOnce()
+        {
+            Open("b.png");
+            Click("vButton14");
+            Assert.Equal(new Size(30, 40), Viewer.Image.Size);
+            Assert.Equal(Color.Red.ToArgb(), Viewer.Image.GetPixel(0, 39).ToArgb());
+            Do(() => Get<ToolStripMenuItem>("flipCanvasHorizontalToolStripMenuItem").PerformClick());
+            Assert.Equal(Color.Red.ToArgb(), Viewer.Image.GetPixel(29, 39).ToArgb());
+            Assert.Equal("FlipHorizontal Value: True", History.Items[0]);
+            Assert.Equal("Rotate Value: 270", History.Items[1]);
+        }
+
+        [Fact]
+        public void RedEye_TurnsARedPatchGrey()
+        {
+            Open("c.bmp");
+            Click("vButton6");
+            Panel view = Get<Panel>("panel2");
+            int cx = view.ClientSize.Width / 2, cy = view.ClientSize.Height / 2;
+            Do(() =>
+            {
+                Driver.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, cx - 15, cy - 15, 0));
+                Driver.Raise(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cx - 15, cy - 15, 0));
+                Driver.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, cx + 15, cy + 15, 0));
+                Driver.Raise(view, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, cx + 15, cy + 15, 0));
+            });
+            Color centre = Viewer.Image.GetPixel(30, 30);
+            Assert.True(centre.R == centre.G && centre.G == centre.B);
+            Assert.Equal(Color.FromArgb(200, 30, 30).ToArgb(), Viewer.Image.GetPixel(0, 0).ToArgb());
+            Assert.Equal("RedEyes Value: Removed", History.Items[0]);
+        }
+
+        [Fact]
+        public void ZoomMenu_SetsTheViewersZoom()
+        {
+            Do(() => Get<ToolStripMenuItem>("toolStripMenuItem12").PerformClick());
+            Assert.Equal(2.0f, Viewer.Zfactor);
+        }
+
+        [Fact]
+        public void FullScreen_OpensWithThePicture()
+        {
+            Click("vButton1");
+            FullScreen fs = Application.OpenForms.OfType<FullScreen>().Single();
+            Assert.Same(Viewer.Image, Driver.Field<Image>(fs, "picture"));
+            fs.Close();
+        }
+    }
+}
