@@ -268,5 +268,59 @@ namespace CalnoTra.Tests
             Assert.Same(Viewer.Image, Driver.Field<Image>(fs, "picture"));
             fs.Close();
         }
+   
+        [Fact]
+        public void PrintPreview_RendersThePicture()
+        {
+            Open("c.bmp");
+            List<string> seen = Driver.Answer(() => Get<ToolStripMenuItem>("printPreviewToolStripMenuItem").PerformClick(),
+                f => f is PrintPreviewDialog ? DialogResult.Cancel : DialogResult.Abort);
+            Assert.Single(seen);
+
+            System.Drawing.Printing.PrintDocument doc = Get<System.Drawing.Printing.PrintDocument>("printDocument1");
+            System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
+            doc.PrintController = preview;
+            doc.Print();
+            Bitmap page = new Bitmap(preview.GetPreviewPageInfo()[0].Image);
+            bool found = false;
+            for (int y = 0; y < page.Height && !found; y += 2)
+                for (int x = 0; x < page.Width && !found; x += 2)
+                    found = page.GetPixel(x, y).R > 150 && page.GetPixel(x, y).G < 80;
+            Assert.True(found);
+        }
+
+        [Fact]
+        public void Print_EndsAsAPdf()
+        {
+            string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+            int before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf").Length : 0;
+            List<string> seen = Driver.Answer(() => Get<ToolStripMenuItem>("printImageToolStripMenuItem").PerformClick(),
+                f => f is PrintDialog || f.Text == "Print" ? DialogResult.OK : DialogResult.Abort);
+            Assert.Single(seen);
+            for (int i = 0; i < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs, "*.pdf").Length == before); i++)
+                System.Threading.Thread.Sleep(200);
+            Assert.Equal(before + 1, Directory.GetFiles(pdfs, "*.pdf").Length);
+        }
+
+        [Fact]
+        public void WallpaperItems_HandTheStandInTheConvertedPicture()
+        {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Templates));
+            Registry.CurrentUser.CreateSubKey("Control Panel\\Desktop").Close();
+            foreach (var item in new[] { Tuple.Create("tileToolStripMenuItem", "1", "0"), Tuple.Create("centerToolStripMenuItem", "0", "1"), Tuple.Create("strectToolStripMenuItem", "0", "2") })
+            {
+                Do(() => Get<ToolStripMenuItem>(item.Item1).PerformClick());
+                using (RegistryKey desktop = Registry.CurrentUser.OpenSubKey("Control Panel\\Desktop"))
+                {
+                    Assert.Equal(item.Item2, desktop.GetValue("TileWallpaper"));
+                    Assert.Equal(item.Item3, desktop.GetValue("WallpaperStyle"));
+                    using (Image wallpaper = Image.FromFile(desktop.GetValue("Wallpaper").ToString()))
+                    {
+                        Assert.Equal(ImageFormat.Bmp, wallpaper.RawFormat);
+                        Assert.Equal(new Size(40, 30), wallpaper.Size);
+                    }
+                }
+            }
+        }
     }
 }
