@@ -1175,7 +1175,7 @@ namespace CalnoTra
 				
 				FileIndex= listBox1.FindString(fli.Name);
 				// vButton3 is enabled while files remain after FileIndex. vButton2 is enabled when
-				// FileIndex is above 1.
+				// FileIndex is above 0, the first index.
 				if(FileIndex < listBox1.Items.Count-1 )
 				{
 					vButton3.Enabled=true;
@@ -1184,11 +1184,11 @@ namespace CalnoTra
 				{
 					vButton3.Enabled=false;
 				}
-				if(FileIndex > 1 )
+				if(FileIndex > 0 )
 				{
 					vButton2.Enabled=true;
 				}
-				else if(FileIndex==1)
+				else if(FileIndex==0)
 				{
 					vButton2.Enabled=false;
 				}

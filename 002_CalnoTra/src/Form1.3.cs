@@ -367,10 +367,10 @@ namespace CalnoTra {
                 sfd.FilterIndex = 8;
             }
             if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                if (sfd.Filter != "*.jpeg" || sfd.Filter != "*.exif") {
-                    jpegEncoder = GetImageEncoder(sfd.Filter.Substring((sfd.Filter.LastIndexOf(".") + 1), 3));
+                if (!sfd.FileName.EndsWith(".jpeg") && !sfd.FileName.EndsWith(".exif")) {
+                    jpegEncoder = GetImageEncoder(sfd.FileName.Substring((sfd.FileName.LastIndexOf(".") + 1), 3));
                 } else {
-                    jpegEncoder = GetImageEncoder(sfd.Filter.Substring((sfd.Filter.LastIndexOf(".") + 1), 4));
+                    jpegEncoder = GetImageEncoder(sfd.FileName.Substring((sfd.FileName.LastIndexOf(".") + 1), 4));
                 }
                 System.Drawing.Imaging.EncoderParameters myEncoderParameters = new System.Drawing.Imaging.EncoderParameters(1);
                 myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Compression, 0L);
@@ -452,7 +452,7 @@ namespace CalnoTra {
                 // ListBox.FindString is a case-insensitive prefix match and returns -1 when
                 // nothing matches.
                 FileIndex = (listBox1.FindString(Text_FileName.Text));
-                if (FileIndex < listBox1.Items.Count) { vButton3.Enabled = true; }
+                if (FileIndex < listBox1.Items.Count - 1) { vButton3.Enabled = true; } else if (FileIndex == listBox1.Items.Count - 1) { vButton3.Enabled = false; }
                 if (FileIndex > 0) { vButton2.Enabled = true; }
             }
         }

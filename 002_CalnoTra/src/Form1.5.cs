@@ -477,6 +477,17 @@ namespace CalnoTra
                             imageHandler.CurrentBitmap = pcr.Image;
                             FlushMemory();
 
+                            // Entries newer than a selected history step are dropped from both lists
+                            // before this step is recorded, as every other edit does.
+                            if (selectList == true)
+                            {
+                                for (int k = (select - 1); k >= 0; k--)
+                                {
+                                    listBox2.Items.RemoveAt(k);
+                                    UndoimgList.RemoveAt(k);
+                                }//end for
+                                selectList = false;
+                            }
                             // Undo entries go in at index 0, so index 0 is always the newest edit.
                             // listBox2 is kept in the same newest-first order.
                             UndoimgList.Insert(0, pcr.Image);
@@ -490,16 +501,6 @@ namespace CalnoTra
                         }
 
                         Point current = new Point(pnt.X, pnt.Y);
-                        if (selectList == true)
-                        {
-                            // Trims only the history list entries here; the undo images are not
-                            // trimmed in this branch.
-                            for (int x = (select - 1); x >= 0; x--)
-                            {
-                                listBox2.Items.RemoveAt(x);
-                            }//end for
-                            selectList = false;
-                        }
                     }
                 }
                 catch

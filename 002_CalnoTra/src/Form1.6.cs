@@ -728,12 +728,11 @@ namespace CalnoTra
                 // first. The new step then continues from the selected one.
                 if (selectList)
                 {
-                    // Only listBox2 entries are removed here. UndoimgList keeps its entries at
-                    // those indexes, so the two lists must be kept aligned wherever else they are
-                    // trimmed.
+                    // Both lists are trimmed together, so listBox2 and UndoimgList stay aligned.
                     for (int i = select - 1; i >= 0; i--)
                     {
                         listBox2.Items.RemoveAt(i);
+                        UndoimgList.RemoveAt(i);
                     }
                     selectList = false;
                 }

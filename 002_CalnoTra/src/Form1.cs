@@ -841,9 +841,8 @@ namespace CalnoTra
         {
             try
             {
-                // The upper bounds include Width and Height themselves, one pixel past the last
-                // column and row. A value there is caught below and shown as "-".
-                if (Px >= 0 && Py >= 0 && Px <= pcr.Image.Width && Py <= pcr.Image.Height)
+                // The upper bounds exclude Width and Height, one pixel past the last column and row.
+                if (Px >= 0 && Py >= 0 && Px < pcr.Image.Width && Py < pcr.Image.Height)
                 {
                     // The last position inside the image is kept in pnt as whole pixels. Fractions
                     // are truncated, so 12.7 becomes 12.
@@ -861,7 +860,7 @@ namespace CalnoTra
             }
             try
             {
-                if (Px >= 0 && Py >= 0 && Px <= pcr.Image.Width && Py <= pcr.Image.Height)
+                if (Px >= 0 && Py >= 0 && Px < pcr.Image.Width && Py < pcr.Image.Height)
                 {
                     // GetPixel is called twice for the same point, once for the text and once for
                     // the swatch colour.

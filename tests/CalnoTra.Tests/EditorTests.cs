@@ -237,6 +237,16 @@ namespace CalnoTra.Tests
         public void RedEye_TurnsARedPatchGrey()
         {
             Open("c.bmp");
+            RedEyeOverTheCentre();
+            Color centre = Viewer.Image.GetPixel(30, 30);
+            Assert.True(centre.R == centre.G && centre.G == centre.B);
+            Assert.Equal(Color.FromArgb(200, 30, 30).ToArgb(), Viewer.Image.GetPixel(0, 0).ToArgb());
+            Assert.Equal("RedEyes Value: Removed", History.Items[0]);
+        }
+
+        /// <summary>Red-eye mode, then a drag over the middle of the view.</summary>
+        void RedEyeOverTheCentre()
+        {
             Click("vButton6");
             Panel view = Get<Panel>("panel2");
             int cx = view.ClientSize.Width / 2, cy = view.ClientSize.Height / 2;
@@ -247,10 +257,6 @@ namespace CalnoTra.Tests
                 Driver.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, cx + 15, cy + 15, 0));
                 Driver.Raise(view, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, cx + 15, cy + 15, 0));
             });
-            Color centre = Viewer.Image.GetPixel(30, 30);
-            Assert.True(centre.R == centre.G && centre.G == centre.B);
-            Assert.Equal(Color.FromArgb(200, 30, 30).ToArgb(), Viewer.Image.GetPixel(0, 0).ToArgb());
-            Assert.Equal("RedEyes Value: Removed", History.Items[0]);
         }
 
         [Fact]
@@ -321,6 +327,61 @@ namespace CalnoTra.Tests
                     }
                 }
             }
+        }
+   
+        [Fact]
+        public void BrowseButtons_FollowTheFolderEnds()
+        {
+            Open("c.bmp");
+            Assert.True(Get<VButton>("vButton2").Enabled);
+            Assert.False(Get<VButton>("vButton3").Enabled);
+            Open("a.jpg");
+            Assert.False(Get<VButton>("vButton2").Enabled);
+            Open("b.png");
+            Assert.True(Get<VButton>("vButton2").Enabled);
+            Assert.True(Get<VButton>("vButton3").Enabled);
+        }
+
+        [Fact]
+        public void SaveAs_WritesTheChosenFormatAndKnowsTheLastPicture()
+        {
+            Open("b.png");
+            string target = Path.Combine(dir, "z.gif");
+            Click("Button_SaveAs", f => FileDialogs.Choose(f, target));
+            using (Image saved = Image.FromFile(target))
+                Assert.Equal(ImageFormat.Gif, saved.RawFormat);
+            Assert.Equal(3, Get<int>("FileIndex"));
+            Assert.False(Get<VButton>("vButton3").Enabled);
+        }
+
+        [Fact]
+        public void PixelReadout_StopsAtThePicturesEdge()
+        {
+            Driver.Call(form, "pcr_SetMouseMove", 39f, 29f);
+            Assert.Equal("X: 39  Y: 29", Get<Label>("Label_Location").Text);
+            Driver.Call(form, "pcr_SetMouseMove", 40f, 10f);
+            Assert.Equal("-", Get<Label>("Label_Location").Text);
+        }
+
+        [Fact]
+        public void History_StaysAlignedAfterRedEyeAndAfterAPreset()
+        {
+            ArrayList undo = Get<ArrayList>("UndoimgList");
+            Open("c.bmp");
+            Type("Text_Brightness", "10");
+            Do(() => History.SelectedIndex = 1);
+            RedEyeOverTheCentre();
+            Assert.Equal(new object[] { "RedEyes Value: Removed", "Open Image" }, History.Items.Cast<object>());
+            Assert.Equal(2, undo.Count);
+
+            Type("Text_Brightness", "50");
+            Image bright = Viewer.Image;
+            Type("Text_Contrast", "40");
+            Do(() => History.SelectedIndex = 1);
+            ListBox presets = Get<ListBox>("listBox3");
+            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Sepia"));
+            Assert.Equal(History.Items.Count, undo.Count);
+            Assert.Same(bright, undo[1]);
         }
     }
 }
