@@ -2273,7 +2273,6 @@ namespace CalnoTra
             this.vButton15.Enabled = false;
             this.toolTip1.SetToolTip(this.vButton15, "Selected");
             this.vButton15.Image = this.pictureBox6.Image;
-            this.vButton15.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.vButton15.MouseClick += new System.Windows.Forms.MouseEventHandler(this.vButton15_MouseClick);
             this.vButton15.Name = "vButton15";
             // 
