@@ -28,10 +28,8 @@ namespace CalnoTra.Tests
                 File.Copy(f, Path.Combine(Beside, "Effect", Path.GetFileName(f)), true);
             File.Copy(Path.Combine(Beside, "Effect", "Sepia.pelb"), Path.Combine(Beside, "Effect", "Mine.pelb"), true);
 
-            SplashForm spf = new SplashForm();
-            spf.buying = true;
-            using (DataForm pr = new DataForm()) Driver.Field<TextBox>(spf, "textBox1").Text = pr.listBox22.Items[0].ToString();
-            spf.Show();
+            SplashForm spf;
+            using (DataForm pr = new DataForm()) spf = SplashFormTests.Next(pr.listBox22.Items[0].ToString(), false);
             Driver.Call(spf, "vButton1_Click", spf, EventArgs.Empty);
             spf.Dispose();
 
@@ -52,9 +50,8 @@ namespace CalnoTra.Tests
         {
             Driver.Answer(() => form.Close(), f => DialogResult.No);
             form.Dispose();
-            File.Delete(Path.Combine(Beside, "Photo7Reg.p7reg"));
+            SplashFormTests.ClearLicence();
             Directory.Delete(Path.Combine(Beside, "Effect"), true);
-            Registry.CurrentUser.DeleteSubKeyTree("Software\\\\Rentetra", false);
             Directory.Delete(dir, true);
         }
 

@@ -17,11 +17,16 @@ namespace CalnoTra.Tests
 
         public void Dispose()
         {
+            ClearLicence();
+        }
+
+        internal static void ClearLicence()
+        {
             File.Delete(LicenceFile);
             Registry.CurrentUser.DeleteSubKeyTree("Software\\\\Rentetra", false);
         }
 
-        static SplashForm Next(string key, bool evaluate)
+        internal static SplashForm Next(string key, bool evaluate)
         {
             SplashForm spf = new SplashForm();
             spf.buying = true;
