@@ -661,8 +661,7 @@ namespace CalnoTra {
 
                     // A history label is added only when effectTemp is set. The flag is cleared
                     // here, so the next label needs it set again.
-                    if (effectTemp == true) {Htemp = Bar_Temp.Value;listBox2.Items.Insert(0, "Temp Value: " + Htemp.ToString());effectTemp = false;}
-                    UndoimgList.Insert(0, pcr.Image);
+                    if (effectTemp == true) {Htemp = Bar_Temp.Value;listBox2.Items.Insert(0, "Temp Value: " + Htemp.ToString());effectTemp = false;UndoimgList.Insert(0, pcr.Image);}
                 }
             } catch {
                 Text_Temp.Text = "0";
@@ -683,8 +682,7 @@ namespace CalnoTra {
                     Bar_Tint.Value = Convert.ToInt32(Text_Tint.Text);
                     lock (this) EvulationEffect();
 
-                    if (effectTint == true) { Htint = Bar_Tint.Value; listBox2.Items.Insert(0, "Tint Value: " + Htint.ToString()); effectTint = false; }
-                    UndoimgList.Insert(0, pcr.Image);
+                    if (effectTint == true) { Htint = Bar_Tint.Value; listBox2.Items.Insert(0, "Tint Value: " + Htint.ToString()); effectTint = false; UndoimgList.Insert(0, pcr.Image); }
                 }
             } catch {
                 Text_Tint.Text = "0";
@@ -705,8 +703,7 @@ namespace CalnoTra {
                     Bar_Exposure.Value = Convert.ToInt32(Convert.ToDouble(Text_Exposure.Text) * 25);
                     lock (this) EvulationEffect();
 
-                    if (effectExpo == true) { Hexpo = Convert.ToDouble(Bar_Exposure.Value) / 25; listBox2.Items.Insert(0, "Exposure Value: " + Hexpo.ToString()); effectExpo = false; }
-                    UndoimgList.Insert(0, pcr.Image);
+                    if (effectExpo == true) { Hexpo = Convert.ToDouble(Bar_Exposure.Value) / 25; listBox2.Items.Insert(0, "Exposure Value: " + Hexpo.ToString()); effectExpo = false; UndoimgList.Insert(0, pcr.Image); }
                 }
             } catch {
                 Text_Exposure.Text = "0";
@@ -727,8 +724,7 @@ namespace CalnoTra {
                     Bar_Recovery.Value = Convert.ToInt32(Text_Recovery.Text);
                     lock (this) EvulationEffect();
 
-                    if (effectReco == true) { Hrecovery = Bar_Recovery.Value; listBox2.Items.Insert(0, "Recovery Value: " + Hrecovery.ToString()); effectReco = false; }
-                    UndoimgList.Insert(0, pcr.Image);
+                    if (effectReco == true) { Hrecovery = Bar_Recovery.Value; listBox2.Items.Insert(0, "Recovery Value: " + Hrecovery.ToString()); effectReco = false; UndoimgList.Insert(0, pcr.Image); }
                 }
             } catch {
                 // Recovery's neutral value is 10, not 0.
@@ -753,8 +749,7 @@ namespace CalnoTra {
                     Bar_FillLight.Value = Convert.ToInt32(Convert.ToInt32(Text_FillLight.Text) / 2f);
                     lock (this) EvulationEffect();
 
-                    if (effectFillLigth == true) { Hfilllight = Bar_FillLight.Value * 2; listBox2.Items.Insert(0, "FillLight Value: " + Hfilllight.ToString()); effectFillLigth = false; }
-                    UndoimgList.Insert(0, pcr.Image);
+                    if (effectFillLigth == true) { Hfilllight = Bar_FillLight.Value * 2; listBox2.Items.Insert(0, "FillLight Value: " + Hfilllight.ToString()); effectFillLigth = false; UndoimgList.Insert(0, pcr.Image); }
                 }
             } catch {
                 Text_FillLight.Text = "0";
@@ -777,8 +772,7 @@ namespace CalnoTra {
                     Bar_Black.Value = Convert.ToInt32(Text_Black.Text) + 100;
                     lock (this) EvulationEffect();
 
-                    if (effectBlack == true) { Hblack = Bar_Black.Value - 100; listBox2.Items.Insert(0, "Black Value: " + Hblack.ToString()); effectBlack = false; }
-                    UndoimgList.Insert(0, pcr.Image);
+                    if (effectBlack == true) { Hblack = Bar_Black.Value - 100; listBox2.Items.Insert(0, "Black Value: " + Hblack.ToString()); effectBlack = false; UndoimgList.Insert(0, pcr.Image); }
                 }
             } catch {
                 Text_Black.Text = "0";
@@ -800,8 +794,7 @@ namespace CalnoTra {
                     Bar_Brightness.Value = Convert.ToInt32(Text_Brightness.Text);
                     lock (this) EvulationEffect();
 
-                    if (effectBrightness == true) { HBrightness = Bar_Brightness.Value; listBox2.Items.Insert(0, "Brightness Value: " + HBrightness.ToString()); effectBrightness = false; }
-                    UndoimgList.Insert(0, pcr.Image);
+                    if (effectBrightness == true) { HBrightness = Bar_Brightness.Value; listBox2.Items.Insert(0, "Brightness Value: " + HBrightness.ToString()); effectBrightness = false; UndoimgList.Insert(0, pcr.Image); }
                 }
             } catch {
                 Text_Brightness.Text = "0";

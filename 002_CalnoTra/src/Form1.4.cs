@@ -58,11 +58,8 @@ namespace CalnoTra
                         Hhue = Bar_Hue.Value;
                         listBox2.Items.Insert(0, "Hue Value: " + Hhue.ToString());
                         effectHue = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    // An image is pushed on every Return even when no text line was added. In that
-                    // case UndoimgList gains an entry that listBox2 does not, and the two lists
-                    // are no longer the same length.
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -102,8 +99,8 @@ namespace CalnoTra
                         Hsaturationh = Bar_Sat.Value;
                         listBox2.Items.Insert(0, "SaturationH Value: " + Hsaturationh.ToString());
                         effectSaturationH = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -138,8 +135,8 @@ namespace CalnoTra
                         Hlimunance = Bar_Lim.Value;
                         listBox2.Items.Insert(0, "Limunance Value: " + Hlimunance.ToString());
                         effectLimunance = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -174,8 +171,8 @@ namespace CalnoTra
                         Hcontrast = Bar_Contrast.Value;
                         listBox2.Items.Insert(0, "Contrast Value: " + Hcontrast.ToString());
                         effectContrast = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -212,8 +209,8 @@ namespace CalnoTra
                         Hclarity = Bar_Clarity.Value;
                         listBox2.Items.Insert(0, "Clarity Value: " + Hclarity.ToString());
                         effectClarity = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -248,8 +245,8 @@ namespace CalnoTra
                         Hvibrance = Bar_Vibrance.Value;
                         listBox2.Items.Insert(0, "Vibrance Value: " + Hvibrance.ToString());
                         effectVibrance = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -284,8 +281,8 @@ namespace CalnoTra
                         Hsaturation = Bar_Saturation.Value;
                         listBox2.Items.Insert(0, "Saturation Value: " + Hsaturation.ToString());
                         effectSaturation = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -320,8 +317,8 @@ namespace CalnoTra
                         Hhighlight = Bar_Highlight.Value;
                         listBox2.Items.Insert(0, "Highlight Value: " + Hhighlight.ToString());
                         effectHighlight = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -356,8 +353,8 @@ namespace CalnoTra
                         Hlight = Bar_Light.Value;
                         listBox2.Items.Insert(0, "Light Value: " + Hlight.ToString());
                         effectLight = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -392,8 +389,8 @@ namespace CalnoTra
                         Hdark = Bar_Darks.Value;
                         listBox2.Items.Insert(0, "Dark Value: " + Hdark.ToString());
                         effectDark = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -428,8 +425,8 @@ namespace CalnoTra
                         Hshadow = Bar_Shadows.Value;
                         listBox2.Items.Insert(0, "Shadow Value: " + Hshadow.ToString());
                         effectShadow = false;
+                        UndoimgList.Insert(0, pcr.Image);
                     }
-                    UndoimgList.Insert(0, pcr.Image);
                 }
             }
             catch
@@ -471,9 +468,8 @@ namespace CalnoTra
                 Htemp = Bar_Temp.Value;
                 listBox2.Items.Insert(0, "Temp Value: " + Htemp.ToString());
                 effectTemp = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            // Every mouse release pushes an image, even a click that leaves the value unchanged.
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Tint_MouseUp(object sender, MouseEventArgs e)
@@ -496,8 +492,8 @@ namespace CalnoTra
                 Htint = Bar_Tint.Value;
                 listBox2.Items.Insert(0, "Tint Value: " + Htint.ToString());
                 effectTint = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Exposure_MouseUp(object sender, MouseEventArgs e)
@@ -523,8 +519,8 @@ namespace CalnoTra
                 Hexpo = Convert.ToDouble(Bar_Exposure.Value) / 25;
                 listBox2.Items.Insert(0, "Exposure Value: " + Hexpo.ToString());
                 effectExpo = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Recovery_MouseUp(object sender, MouseEventArgs e)
@@ -547,8 +543,8 @@ namespace CalnoTra
                 Hrecovery = Bar_Recovery.Value;
                 listBox2.Items.Insert(0, "Recovery Value: " + Hrecovery.ToString());
                 effectReco = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_FillLight_MouseUp(object sender, MouseEventArgs e)
@@ -572,8 +568,8 @@ namespace CalnoTra
                 Hfilllight = Bar_FillLight.Value * 2;
                 listBox2.Items.Insert(0, "FillLight Value: " + Hfilllight.ToString());
                 effectFillLigth = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Black_MouseUp(object sender, MouseEventArgs e)
@@ -598,8 +594,8 @@ namespace CalnoTra
                 Hblack = Bar_Black.Value - 100;
                 listBox2.Items.Insert(0, "Black Value: " + Hblack.ToString());
                 effectBlack = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Brightness_MouseUp(object sender, MouseEventArgs e)
@@ -623,8 +619,8 @@ namespace CalnoTra
                 HBrightness = Bar_Brightness.Value;
                 listBox2.Items.Insert(0, "Brightness Value: " + HBrightness.ToString());
                 effectBrightness = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Contrast_MouseUp(object sender, MouseEventArgs e)
@@ -647,8 +643,8 @@ namespace CalnoTra
                 Hcontrast = Bar_Contrast.Value;
                 listBox2.Items.Insert(0, "Contrast Value: " + Hcontrast.ToString());
                 effectContrast = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Clarity_MouseUp(object sender, MouseEventArgs e)
@@ -671,8 +667,8 @@ namespace CalnoTra
                 Hclarity = Bar_Clarity.Value;
                 listBox2.Items.Insert(0, "Clarity Value: " + Hclarity.ToString());
                 effectClarity = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Vibrance_MouseUp(object sender, MouseEventArgs e)
@@ -695,8 +691,8 @@ namespace CalnoTra
                 Hvibrance = Bar_Vibrance.Value;
                 listBox2.Items.Insert(0, "Vibrance Value: " + Hvibrance.ToString());
                 effectVibrance = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Saturation_MouseUp(object sender, MouseEventArgs e)
@@ -719,8 +715,8 @@ namespace CalnoTra
                 Hsaturation = Bar_Saturation.Value;
                 listBox2.Items.Insert(0, "Saturation Value: " + Hsaturation.ToString());
                 effectSaturation = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Highlight_MouseUp(object sender, MouseEventArgs e)
@@ -743,8 +739,8 @@ namespace CalnoTra
                 Hhighlight = Bar_Highlight.Value;
                 listBox2.Items.Insert(0, "Highlight Value: " + Hhighlight.ToString());
                 effectHighlight = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Light_MouseUp(object sender, MouseEventArgs e)
@@ -767,8 +763,8 @@ namespace CalnoTra
                 Hlight = Bar_Light.Value;
                 listBox2.Items.Insert(0, "Light Value: " + Hlight.ToString());
                 effectLight = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Darks_MouseUp(object sender, MouseEventArgs e)
@@ -791,8 +787,8 @@ namespace CalnoTra
                 Hdark = Bar_Darks.Value;
                 listBox2.Items.Insert(0, "Dark Value: " + Hdark.ToString());
                 effectDark = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void Bar_Shadows_MouseUp(object sender, MouseEventArgs e)
@@ -815,8 +811,8 @@ namespace CalnoTra
                 Hshadow = Bar_Shadows.Value;
                 listBox2.Items.Insert(0, "Shadow Value: " + Hshadow.ToString());
                 effectShadow = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         #endregion MouseEvents For Filter
@@ -848,8 +844,8 @@ namespace CalnoTra
                 Hrgb = RGB.Checked;
                 listBox2.Items.Insert(0, "RGB Value: " + Hrgb.ToString());
                 effectRGB = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         /// <summary>
@@ -876,8 +872,8 @@ namespace CalnoTra
                 Hgrayscale = Grayscale.Checked;
                 listBox2.Items.Insert(0, "Grayscale Value: " + Hgrayscale.ToString());
                 effectGrayscale = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         /// <summary>
@@ -904,8 +900,8 @@ namespace CalnoTra
                 Hhue = Bar_Hue.Value;
                 listBox2.Items.Insert(0, "Hue Value: " + Hhue.ToString());
                 effectHue = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         /// <summary>
@@ -931,8 +927,8 @@ namespace CalnoTra
                 Hsaturationh = Bar_Sat.Value;
                 listBox2.Items.Insert(0, "SaturationH Value: " + Hsaturationh.ToString());
                 effectSaturationH = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         /// <summary>
@@ -959,8 +955,8 @@ namespace CalnoTra
                 Hlimunance = Bar_Lim.Value;
                 listBox2.Items.Insert(0, "Limunance Value: " + Hlimunance.ToString());
                 effectLimunance = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         #endregion MouseEvents For Color Correction
@@ -992,8 +988,8 @@ namespace CalnoTra
                 Hsharpness = check_Sharpness.Checked;
                 listBox2.Items.Insert(0, "Sharpness Value: " + Hsharpness.ToString());
                 effectSharpness = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void check_Smooth_MouseUp(object sender, MouseEventArgs e)
@@ -1016,8 +1012,8 @@ namespace CalnoTra
                 Hsmooth = check_Smooth.Checked;
                 listBox2.Items.Insert(0, "Smooth Value: " + Hsmooth.ToString());
                 effectSmooth = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void check_Blur_MouseUp(object sender, MouseEventArgs e)
@@ -1040,8 +1036,8 @@ namespace CalnoTra
                 Hblur = check_Blur.Checked;
                 listBox2.Items.Insert(0, "Blur Value: " + Hblur.ToString());
                 effectBlur = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void check_MeanR_MouseUp(object sender, MouseEventArgs e)
@@ -1064,10 +1060,10 @@ namespace CalnoTra
                 Hmeanremoval = check_MeanR.Checked;
                 listBox2.Items.Insert(0, "MeanRemoval Value: " + Hmeanremoval.ToString());
                 effectMeanremoval = false;
+                // The image is pushed after the text entry, keeping the newest image and the newest
+                // text both at index 0.
+                UndoimgList.Insert(0, pcr.Image);
             }
-            // The image is pushed after the text entry, keeping the newest image and the newest
-            // text both at index 0 whenever a line was logged.
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void check_EmbossL_MouseUp(object sender, MouseEventArgs e)
@@ -1092,8 +1088,8 @@ namespace CalnoTra
                 Hembosslapcian = check_EmbossL.Checked;
                 listBox2.Items.Insert(0, "EmbossLaplacian Value: " + Hembosslapcian.ToString());
                 effectEmbossLap = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         private void check_EdgeDQ_MouseUp(object sender, MouseEventArgs e)
@@ -1118,8 +1114,8 @@ namespace CalnoTra
                 Hedgedetect = check_EdgeDQ.Checked;
                 listBox2.Items.Insert(0, "EdgeDetectQuick Value: " + Hedgedetect.ToString());
                 effectEdgedetect = false;
+                UndoimgList.Insert(0, pcr.Image);
             }
-            UndoimgList.Insert(0, pcr.Image);
         }
 
         #endregion MouseEvents For Sharpness and Effect

@@ -39,15 +39,14 @@ namespace CalnoTra
 			select = listBox2.SelectedIndex;
 			selectList = true;
 			// Walks from the oldest entry (index 0 holds the newest step) down to the selected
-			// one. Count - 2 skips the last entry, which this loop never reads as a setting.
-			for (int i = listBox2.Items.Count - 2; i >= select; i--)
+			// one, so picking the oldest entry, "Open Image", resets every setting.
+			for (int i = listBox2.Items.Count - 1; i >= select; i--)
 			{
 				// History entries are read as "<name>" + six characters + ":" + value; the name
 				// ends six characters before the first colon. With "Effect Value: Foo" the colon
 				// is at index 12, so the name is the first 6 characters, "Effect". An entry with
-				// no colon, or a colon in the first six characters, gives a negative length and
-				// Substring throws.
-				string effName = listBox2.Items[i].ToString().Substring(0, listBox2.Items[i].ToString().IndexOf(":") - 6);
+				// no " Value:", such as "Open Image", is read as its whole text.
+				string effName = listBox2.Items[i].ToString().IndexOf(" Value:") < 0 ? listBox2.Items[i].ToString() : listBox2.Items[i].ToString().Substring(0, listBox2.Items[i].ToString().IndexOf(":") - 6);
                 FlushMemory();
 				// Every setting except the one this entry names goes back to its neutral value.
 				// Once the loop has run over several entries of different names, all settings have
@@ -571,7 +570,9 @@ namespace CalnoTra
 		/// </summary>
 		private void listBox2_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (listBox2.SelectedIndex > -1)
+			// Only the user's own pick counts: under Mono, rows removed by the program move the
+			// selection and raise this event too.
+			if (listBox2.SelectedIndex > -1 && listBox2.Focused)
 			{
 				try
 				{
@@ -715,6 +716,8 @@ namespace CalnoTra
 		
 		private void listBox3_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Removing the selected row (Delete) raises this event with no selected item.
+            if (listBox3.SelectedIndex > -1)
             try
             {
 				// The preset values are applied to the controls first. EvulationEffect then

@@ -1889,6 +1889,7 @@ namespace CalnoTra
             this.tabPage5.Controls.Add(this.label57);
             this.tabPage5.Controls.Add(this.listBox2);
             this.tabPage5.Name = "tabPage5";
+            this.tabPage5.Size = new System.Drawing.Size(316, 478);
             // 
             // tabPage6
             // 
@@ -1899,6 +1900,7 @@ namespace CalnoTra
             this.tabPage6.Controls.Add(this.vButton17);
             this.tabPage6.Controls.Add(this.vButton18);
             this.tabPage6.Name = "tabPage6";
+            this.tabPage6.Size = new System.Drawing.Size(316, 478);
             // 
             // label56
             // 
@@ -1965,6 +1967,7 @@ namespace CalnoTra
             this.listBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
             this.listBox2.ForeColor = System.Drawing.Color.White;
             this.listBox2.IntegralHeight = false;
+            this.listBox2.ItemHeight = 25;
             this.listBox2.BackColor = System.Drawing.Color.FromArgb(71, 71, 71);
             this.listBox2.Location = new System.Drawing.Point(8, 30);
             this.listBox2.Size = new System.Drawing.Size(300, 440);

@@ -85,9 +85,24 @@ namespace CalnoTra.Tests
             Do(() => Driver.Call(form, "OpenImage", Path.Combine(dir, name)));
         }
 
+        /// <summary>Brings the control's tab pages forward and focuses it, as a user's click does.</summary>
+        protected void Reach(Control c)
+        {
+            for (Control p = c; p != null; p = p.Parent)
+                if (p is TabPage) ((TabControl)p.Parent).SelectedTab = (TabPage)p;
+            c.Focus();
+        }
+
+        protected void Pick(ListBox list, int index)
+        {
+            Reach(list);
+            Do(() => list.SelectedIndex = index);
+        }
+
         protected void Type(string textBox, string value)
         {
             TextBox t = Get<TextBox>(textBox);
+            Reach(t);
             t.Text = value;
             Do(() => Driver.Raise(t, "OnKeyUp", new KeyEventArgs(Keys.Return)));
         }
@@ -116,24 +131,41 @@ namespace CalnoTra.Tests
             Assert.True(Viewer.Image.GetPixel(20, 20).R > before + 20);
             Assert.Equal("Brightness Value: 50", History.Items[0]);
             Assert.Equal(2, Get<ArrayList>("UndoimgList").Count);
+            // Return again with the same value adds neither a row nor a picture.
+            Type("Text_Brightness", "50");
+            Assert.Equal(2, Get<ArrayList>("UndoimgList").Count);
         }
 
         [Fact]
         public void OlderHistoryLine_RestoresThatStepsValuesAndPicture()
         {
+            Type("Text_Contrast", "80");
+            Color contrastOnly = Viewer.Image.GetPixel(20, 20);
             Type("Text_Brightness", "50");
             Type("Text_Contrast", "40");
-            Do(() => History.SelectedIndex = 1);
+            Pick(History, 1);
             Assert.Equal(50, Get<TrackBar>("Bar_Brightness").Value);
-            Assert.Equal(0, Get<TrackBar>("Bar_Contrast").Value);
+            Assert.Equal(80, Get<TrackBar>("Bar_Contrast").Value);
             Assert.Same(Get<ArrayList>("UndoimgList")[1], Viewer.Image);
+            Assert.True(Get<TabPage>("tabPage5").ClientRectangle.Contains(History.Bounds));
+
+            // The next step trims the newer row and continues from the picked one.
+            Type("Text_Saturation", "-100");
+            Assert.Equal(new object[] { "Saturation Value: -100", "Brightness Value: 50", "Contrast Value: 80", "Open Image" }, History.Items.Cast<object>());
+            Assert.Equal(80, Get<TrackBar>("Bar_Contrast").Value);
+
+            // "Open Image" resets every setting.
+            Pick(History, 3);
+            Type("Text_Contrast", "80");
+            Assert.Equal(0, Get<TrackBar>("Bar_Brightness").Value);
+            Assert.Equal(contrastOnly, Viewer.Image.GetPixel(20, 20));
         }
 
         [Fact]
         public void SystemPreset_SetsItsSliders()
         {
             ListBox presets = Get<ListBox>("listBox3");
-            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Sepia"));
+            Pick(presets, presets.Items.IndexOf("Sepia"));
             Assert.Equal(60, Get<TrackBar>("Bar_Temp").Value);
             Assert.Equal(-70, Get<TrackBar>("Bar_Saturation").Value);
             Assert.Equal("Effect Value: Sepia", History.Items[0]);
@@ -153,7 +185,7 @@ namespace CalnoTra.Tests
             Assert.True(File.Exists(Path.Combine(Beside, "Effect", "Saved.pelb")));
             Type("Text_Temp", "0");
             ListBox presets = Get<ListBox>("listBox3");
-            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Saved"));
+            Pick(presets, presets.Items.IndexOf("Saved"));
             Assert.Equal(25, Get<TrackBar>("Bar_Temp").Value);
         }
 
@@ -161,12 +193,15 @@ namespace CalnoTra.Tests
         public void DeletingPresets_RemovesUserFilesOnly()
         {
             ListBox presets = Get<ListBox>("listBox3");
-            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Sepia"));
+            Pick(presets, presets.Items.IndexOf("Sepia"));
             Click("vButton18", f => DialogResult.Yes);
             Assert.True(File.Exists(Path.Combine(Beside, "Effect", "Sepia.pelb")));
 
-            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Mine"));
-            Click("vButton18", f => DialogResult.Yes);
+            Pick(presets, presets.Items.IndexOf("Mine"));
+            TabPage page = Get<TabPage>("tabPage6");
+            Assert.True(page.ClientRectangle.Contains(presets.Bounds));
+            Assert.True(page.ClientRectangle.Contains(Get<Control>("vButton18").Bounds));
+            Assert.Single(Driver.Answer(() => Driver.LeftClick(Get<Control>("vButton18")), f => DialogResult.Yes));
             Assert.False(File.Exists(Path.Combine(Beside, "Effect", "Mine.pelb")));
             Assert.DoesNotContain("Mine", presets.Items.Cast<object>());
         }
@@ -366,7 +401,7 @@ namespace CalnoTra.Tests
             ArrayList undo = Get<ArrayList>("UndoimgList");
             Open("c.bmp");
             Type("Text_Brightness", "10");
-            Do(() => History.SelectedIndex = 1);
+            Pick(History, 1);
             RedEyeOverTheCentre();
             Assert.Equal(new object[] { "RedEyes Value: Removed", "Open Image" }, History.Items.Cast<object>());
             Assert.Equal(2, undo.Count);
@@ -374,9 +409,9 @@ namespace CalnoTra.Tests
             Type("Text_Brightness", "50");
             Image bright = Viewer.Image;
             Type("Text_Contrast", "40");
-            Do(() => History.SelectedIndex = 1);
+            Pick(History, 1);
             ListBox presets = Get<ListBox>("listBox3");
-            Do(() => presets.SelectedIndex = presets.Items.IndexOf("Sepia"));
+            Pick(presets, presets.Items.IndexOf("Sepia"));
             Assert.Equal(History.Items.Count, undo.Count);
             Assert.Same(bright, undo[1]);
         }
