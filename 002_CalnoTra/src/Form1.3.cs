@@ -372,6 +372,8 @@ namespace CalnoTra {
                 } else {
                     jpegEncoder = GetImageEncoder(sfd.FileName.Substring((sfd.FileName.LastIndexOf(".") + 1), 4));
                 }
+                // GDI+ has no encoder for Emf, Exif or Icon; like Save, these are written as PNG.
+                jpegEncoder = jpegEncoder ?? GetImageEncoder("PNG");
                 System.Drawing.Imaging.EncoderParameters myEncoderParameters = new System.Drawing.Imaging.EncoderParameters(1);
                 myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Compression, 0L);
                 Exception t;

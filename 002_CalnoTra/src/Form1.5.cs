@@ -134,7 +134,9 @@ namespace CalnoTra
         //Method Resize
         public System.Drawing.Image ResizeImage(System.Drawing.Image orginal)
         {
-            Bitmap result = new Bitmap(Convert.ToInt32(rsz.textBox1.Text), Convert.ToInt32(rsz.textBox2.Text));
+            int w = Math.Max(1, Math.Min(5000, int.Parse(rsz.textBox1.Text)));
+            int h = Math.Max(1, Math.Min(5000, int.Parse(rsz.textBox2.Text)));
+            Bitmap result = new Bitmap(w, h);
             Graphics g = Graphics.FromImage(result);
 
             // An item matching none of these names leaves the Graphics default interpolation. A
@@ -159,8 +161,6 @@ namespace CalnoTra
             {
                 g.InterpolationMode = InterpolationMode.Low;
             }
-            int w = Math.Max(1, Math.Min(5000, int.Parse(rsz.textBox1.Text)));
-            int h = Math.Max(1, Math.Min(5000, int.Parse(rsz.textBox2.Text)));
             g.DrawImage(orginal, 0, 0, Convert.ToInt32(w), Convert.ToInt32(h));
             g.Dispose();
             changeAlert = true;
@@ -263,6 +263,9 @@ namespace CalnoTra
                 pr.Document = printDocument1;
                 if (pr.ShowDialog() == DialogResult.OK)
                 {
+                    // The print dialog and the preview each leave their own controller on the
+                    // document under Mono, so each starts from the standard one.
+                    printDocument1.PrintController = new StandardPrintController();
                     printDocument1.Print();
                 }
             }
@@ -278,6 +281,7 @@ namespace CalnoTra
             try
             {
                 printPreviewDialog1.Document = printDocument1;
+                printDocument1.PrintController = new StandardPrintController();
                 printPreviewDialog1.ShowDialog();
             }
 

@@ -250,6 +250,19 @@ namespace CalnoTra.Tests
             });
             Assert.Equal(new Size(20, 15), Viewer.Image.Size);
             Assert.Equal("Resize Value: width=20 height=15", History.Items[0]);
+
+            // Past the 5000 pixel limit the picture is cut to it and drawn whole.
+            Click("vButton7", f =>
+            {
+                Resize rsz = (Resize)f;
+                rsz.ratioCheck.Checked = false;
+                rsz.textBox1.Text = "6000";
+                rsz.textBox2.Text = "50";
+                Driver.LeftClick(rsz.vButton1);
+                return DialogResult.OK;
+            });
+            Assert.Equal(new Size(5000, 50), Viewer.Image.Size);
+            Assert.Equal(255, Viewer.Image.GetPixel(4999, 25).A);
         }
 
         [Fact]
@@ -319,17 +332,40 @@ namespace CalnoTra.Tests
             System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
             doc.PrintController = preview;
             doc.Print();
-            Bitmap page = new Bitmap(preview.GetPreviewPageInfo()[0].Image);
+            Assert.True(HasRed(new Bitmap(preview.GetPreviewPageInfo()[0].Image)));
+        }
+
+        static bool HasRed(Bitmap page)
+        {
             bool found = false;
             for (int y = 0; y < page.Height && !found; y += 2)
                 for (int x = 0; x < page.Width && !found; x += 2)
                     found = page.GetPixel(x, y).R > 150 && page.GetPixel(x, y).G < 80;
-            Assert.True(found);
+            return found;
+        }
+
+        /// <summary>Opens Print preview and tells whether the picture's red shows in it.</summary>
+        bool PreviewShowsRed()
+        {
+            bool red = false;
+            Driver.Answer(() => Get<ToolStripMenuItem>("printPreviewToolStripMenuItem").PerformClick(), f =>
+            {
+                Control view = ((PrintPreviewDialog)f).PrintPreviewControl;
+                using (Bitmap shot = new Bitmap(view.Width, view.Height))
+                {
+                    view.DrawToBitmap(shot, new Rectangle(Point.Empty, view.Size));
+                    red = HasRed(shot);
+                }
+                return DialogResult.Cancel;
+            });
+            return red;
         }
 
         [Fact]
         public void Print_EndsAsAPdf()
         {
+            Open("c.bmp");
+            Assert.True(PreviewShowsRed());
             string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
             int before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf").Length : 0;
             List<string> seen = Driver.Answer(() => Get<ToolStripMenuItem>("printImageToolStripMenuItem").PerformClick(),
@@ -338,6 +374,7 @@ namespace CalnoTra.Tests
             for (int i = 0; i < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs, "*.pdf").Length == before); i++)
                 System.Threading.Thread.Sleep(200);
             Assert.Equal(before + 1, Directory.GetFiles(pdfs, "*.pdf").Length);
+            Assert.True(PreviewShowsRed());
         }
 
         [Fact]
@@ -384,6 +421,17 @@ namespace CalnoTra.Tests
                 Assert.Equal(ImageFormat.Gif, saved.RawFormat);
             Assert.Equal(3, Get<int>("FileIndex"));
             Assert.False(Get<VButton>("vButton3").Enabled);
+
+            // Types with no encoder of their own are written as PNG, with no error box.
+            foreach (string type in new[] { "exif", "ico", "emf" })
+            {
+                string other = Path.Combine(dir, "y." + type);
+                Assert.Single(Driver.Answer(() => Driver.LeftClick(Get<Control>("Button_SaveAs")),
+                    f => f.Text == "Solronex -Lite-" ? DialogResult.OK : FileDialogs.Choose(f, other)));
+                using (Image saved = Image.FromFile(other))
+                    Assert.Equal(new Size(40, 30), saved.Size);
+                Assert.Equal(new Size(40, 30), Viewer.Image.Size);
+            }
         }
 
         [Fact]
