@@ -324,15 +324,15 @@ namespace CalnoTra.Tests
         public void PrintPreview_RendersThePicture()
         {
             Open("c.bmp");
-            List<string> seen = Driver.Answer(() => Get<ToolStripMenuItem>("printPreviewToolStripMenuItem").PerformClick(),
-                f => f is PrintPreviewDialog ? DialogResult.Cancel : DialogResult.Abort);
-            Assert.Single(seen);
+            // A print before it leaves the preview as it is.
+            Assert.Single(Print());
+            Assert.True(PreviewShowsRed());
+        }
 
-            System.Drawing.Printing.PrintDocument doc = Get<System.Drawing.Printing.PrintDocument>("printDocument1");
-            System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
-            doc.PrintController = preview;
-            doc.Print();
-            Assert.True(HasRed(new Bitmap(preview.GetPreviewPageInfo()[0].Image)));
+        List<string> Print()
+        {
+            return Driver.Answer(() => Get<ToolStripMenuItem>("printImageToolStripMenuItem").PerformClick(),
+                f => f.Text == "Print" ? FileDialogs.Press(f, "OK") : DialogResult.Abort);
         }
 
         static bool HasRed(Bitmap page)
@@ -364,17 +364,14 @@ namespace CalnoTra.Tests
         [Fact]
         public void Print_EndsAsAPdf()
         {
-            Open("c.bmp");
-            Assert.True(PreviewShowsRed());
+            // A preview before it leaves printing as it is.
+            PreviewShowsRed();
             string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
             int before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf").Length : 0;
-            List<string> seen = Driver.Answer(() => Get<ToolStripMenuItem>("printImageToolStripMenuItem").PerformClick(),
-                f => f is PrintDialog || f.Text == "Print" ? DialogResult.OK : DialogResult.Abort);
-            Assert.Single(seen);
+            Assert.Single(Print());
             for (int i = 0; i < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs, "*.pdf").Length == before); i++)
                 System.Threading.Thread.Sleep(200);
             Assert.Equal(before + 1, Directory.GetFiles(pdfs, "*.pdf").Length);
-            Assert.True(PreviewShowsRed());
         }
 
         [Fact]

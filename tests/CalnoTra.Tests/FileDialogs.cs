@@ -22,5 +22,12 @@ namespace CalnoTra.Tests
             All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
             return DialogResult.OK;
         }
+
+        /// <summary>Presses a dialog's button, as a user's click does.</summary>
+        public static DialogResult Press(Form dialog, string button)
+        {
+            All(dialog).OfType<Button>().First(b => b.Text == button).PerformClick();
+            return DialogResult.OK;
+        }
     }
 }
