@@ -190,7 +190,8 @@ namespace CalnoTra
                 imageHandler.CurrentBitmap = pcr.Image;
                 FlushMemory();
                 Button_Save.Enabled = true;
-                UndoimgList.Insert(0, pcr.Image);
+                if (effectResize)
+                    UndoimgList.Insert(0, pcr.Image);
                 // Placed inside the try, so if the resize throws, the dialog stays open for
                 // correction.
                 rsz.Close();

@@ -241,6 +241,15 @@ namespace CalnoTra.Tests
         [Fact]
         public void Resize_KeepsTheRatio()
         {
+            // OK at the picture's own size adds neither a row nor a picture.
+            Color opened = Viewer.Image.GetPixel(20, 20);
+            Type("Text_Brightness", "50");
+            Click("vButton7", f => { Driver.LeftClick(((Resize)f).vButton1); return DialogResult.OK; });
+            Assert.Equal(2, History.Items.Count);
+            Assert.Equal(2, Get<ArrayList>("UndoimgList").Count);
+            Pick(History, 1);
+            Assert.Equal(opened, Viewer.Image.GetPixel(20, 20));
+
             Click("vButton7", f =>
             {
                 Resize rsz = (Resize)f;
