@@ -56,7 +56,9 @@ namespace CalnoTra
       // the saved region stays unchanged.
       Region c = _old.Clone();
       c.Intersect(path);
+      // Setting Clip copies the region, so the intersected clone is released at once.
       _g.Clip = c;
+      c.Dispose();
     }
 
     public UseClipping(Graphics g, Region region)
@@ -66,11 +68,13 @@ namespace CalnoTra
       Region c = _old.Clone();
       c.Intersect(region);
       _g.Clip = c;
+      c.Dispose();
     }
 
     public void Dispose()
     {
       _g.Clip = _old;
+      _old.Dispose();
     }
 
     private Graphics _g;

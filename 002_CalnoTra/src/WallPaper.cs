@@ -73,9 +73,15 @@ namespace CalnoTra
         private static void ConvertSourceFileToBmp(string sourceFilePath, string tempBmpFilePath, ScaleStyles scaleStyle, Color backColor)
         {
             Image sourceImage = Image.FromFile(sourceFilePath);
-            sourceImage.Save(tempBmpFilePath, ImageFormat.Bmp);
-            // Image.FromFile keeps the source file locked until the image is disposed.
-            sourceImage.Dispose();
+            try
+            {
+                sourceImage.Save(tempBmpFilePath, ImageFormat.Bmp);
+            }
+            finally
+            {
+                // Image.FromFile keeps the source file locked until the image is disposed.
+                sourceImage.Dispose();
+            }
         }
 
         private static void SetRegistryKeyForWallpaper(string keyName, string value)
@@ -84,6 +90,7 @@ namespace CalnoTra
             // OpenSubKey returns null if the key is missing, and SetValue then throws.
             Key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Control Panel\\Desktop", true);
             Key.SetValue(keyName, value);
+            Key.Close();
             Key = null;
         }
     }
