@@ -873,14 +873,15 @@ namespace CalnoTra
 				renderControl1.Visible = true;
 				renderControl1.BringToFront();
 				// Each pass runs only when its control is off its resting value. The order of the
-				// passes is fixed, and each pass works on the output of the one before.
+				// passes is fixed, and each pass works on the output of the one before. TempTint
+				// reads both Temp and Tint, so it runs once when either is set.
 				if(Bar_Temp.Value!= 0 )
 				{
 					TempTint(bt);
 					Application.DoEvents();
 				}
 
-				if(Bar_Tint.Value!= 0 )
+				if(Bar_Tint.Value!= 0 && Bar_Temp.Value== 0 )
 				{
 					TempTint(bt);
 					Application.DoEvents();
@@ -1055,7 +1056,8 @@ namespace CalnoTra
 			{
 
 				// Any failure in a pass ends the whole run. The preview and the copies are then
-				// not updated.
+				// not updated, and the progress control is hidden again.
+				renderControl1.Visible = false;
 				MessageBox.Show(ex.Message, "Solronex -Lite-", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			
@@ -1213,12 +1215,11 @@ namespace CalnoTra
                 {
                     if (changeAlert)
                     {
-                        // Yes saves first, No drops the changes, and Cancel keeps changeAlert set
-                        // and opens nothing.
+                        // Yes saves first, No drops the changes, and Cancel, or Yes with the save
+                        // dialog cancelled, keeps changeAlert set and opens nothing.
                         DialogResult Res = MessageBox.Show("Do you want to save changes?", "Solronex -Lite-", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
-                        if (Res == DialogResult.Yes)
+                        if (Res == DialogResult.Yes && SaveAs())
                         {
-                            SaveAs();
                             changeAlert = false;
                             if (of.ShowDialog() == DialogResult.OK)
                             {

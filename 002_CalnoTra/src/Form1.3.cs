@@ -32,6 +32,9 @@ namespace CalnoTra {
                     // The item's text is joined to the folder path, so it is taken as a bare file
                     // name within dri.
                     string nfi = ((FileInfo)listBox1.Items[FileIndex]).Name;
+                    // The next picture is loaded before anything is disposed, so a file that is
+                    // gone or cannot be decoded leaves the current picture and file in place.
+                    Bitmap next = (Bitmap)Image.FromFile(Path.Combine(dri.FullName, nfi));
                     fli = new FileInfo(dri.FullName + "\\" + nfi);
                     Text_FileName.Text = fli.Name;
 
@@ -60,7 +63,7 @@ namespace CalnoTra {
 
                     // Every working field is pointed at this one freshly loaded bitmap, so edits
                     // from the previous picture do not carry over.
-                    openBitmap = (Bitmap)Image.FromFile(fli.FullName);
+                    openBitmap = next;
                     FlushMemory();
                     pcr.Image = openBitmap;
                     FlushMemory();
@@ -122,9 +125,8 @@ namespace CalnoTra {
                     // Yes saves under a chosen name. SaveAs then rebuilds listBox1 and FileIndex
                     // around the saved file, so the step goes back from that file's position.
                     // ResetValue reloads the current file, so Backward starts from an unedited
-                    // image.
-                    if (ret == DialogResult.Yes) {
-                        SaveAs();
+                    // image. A cancelled save dialog counts as Cancel.
+                    if (ret == DialogResult.Yes && SaveAs()) {
                         changeAlert = false;
                         ResetValue();
                         pcr.Image = openBitmap;
@@ -135,7 +137,8 @@ namespace CalnoTra {
                         pcr.Image = openBitmap;
                         Backward();
                     } else {
-                        // Cancel keeps the unsaved edits and stays on the current picture.
+                        // Cancel, or Yes with the save dialog cancelled, keeps the unsaved edits and
+                        // stays on the current picture.
                         changeAlert = true;
                     }
                 } else {
@@ -151,6 +154,7 @@ namespace CalnoTra {
 
                     FileIndex++;
                     String nfi = ((FileInfo)listBox1.Items[FileIndex]).Name;
+                    Bitmap next = (Bitmap)Image.FromFile(Path.Combine(dri.FullName, nfi));
                     fli = new FileInfo(dri.FullName + "\\" + nfi);
                     Text_FileName.Text = fli.Name;
 
@@ -176,7 +180,7 @@ namespace CalnoTra {
                     }
                     FlushMemory();
 
-                    openBitmap = (Bitmap)Image.FromFile(fli.FullName);
+                    openBitmap = next;
                     FlushMemory();
                     pcr.Image = openBitmap;
                     FlushMemory();
@@ -229,8 +233,7 @@ namespace CalnoTra {
                                                MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 
                     // Same prompt as for vButton2, stepping forward instead of back.
-                    if (ret == DialogResult.Yes) {
-                        SaveAs();
+                    if (ret == DialogResult.Yes && SaveAs()) {
                         changeAlert = false;
                         ResetValue();
                         pcr.Image = openBitmap;
@@ -327,6 +330,8 @@ namespace CalnoTra {
         /// </summary>
         private static System.Drawing.Imaging.ImageCodecInfo GetImageEncoder(string imageType) {
             imageType = imageType.ToUpperInvariant();
+            // The .jpg extension names the encoder described as "JPEG".
+            if (imageType == "JPG") imageType = "JPEG";
             System.Drawing.Imaging.ImageCodecInfo[] imageEncoders = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders();
 
             foreach (System.Drawing.Imaging.ImageCodecInfo imageEncoder in imageEncoders)
@@ -338,9 +343,10 @@ namespace CalnoTra {
 
         /// <summary>
         /// Asks for a name and format and writes the displayed picture there. That file then
-        /// becomes the current one, and the folder list is reloaded around it.
+        /// becomes the current one, and the folder list is reloaded around it. Returns false when
+        /// the dialog is cancelled, so a caller that asked to save keeps the unsaved edits.
         /// </summary>
-        private void SaveAs() {
+        private bool SaveAs() {
             System.Windows.Forms.SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Jpeg Files(*.jpeg)|*.jpeg|Jpg Files(*.jpg)|*.jpg|Bmp Files(*.bmp)|*.bmp|Emf Files(*.emf)|*.emf|Exif Files(*.exif)|*.exif|Gif Files(*.gif)|*.gif|Icon Files(*.ico)|*.ico|Png Files(*.png)|*.png";
             sfd.FileName = this.Text_FileName.Text;
@@ -376,7 +382,7 @@ namespace CalnoTra {
                 jpegEncoder = jpegEncoder ?? GetImageEncoder("PNG");
                 System.Drawing.Imaging.EncoderParameters myEncoderParameters = new System.Drawing.Imaging.EncoderParameters(1);
                 myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Compression, 0L);
-                Exception t;
+                Exception t = null;
                 try {
                     // Same order as in Save: copy the displayed picture, then dispose the bitmaps
                     // loaded from disk, so a file opened with Image.FromFile is released before
@@ -405,11 +411,15 @@ namespace CalnoTra {
                            MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 // The saved file becomes the current one. fli and dri move to it, so later saves
-                // and stepping work on the new path and folder.
-                FileInfo sd = new FileInfo(sfd.FileName);
+                // and stepping work on the new path and folder. If writing failed, the current
+                // file stays and is reloaded.
+                FileInfo sd = t == null ? new FileInfo(sfd.FileName) : fli;
                 fli = sd;
                 try {
                     ResetValue();
+                    // ResetValue has already loaded the file; that copy is released so the file
+                    // is held open only once.
+                    openBitmap.Dispose();
                     openBitmap = (Bitmap)Image.FromFile(sd.FullName);
                     pcr.Image = openBitmap;
                     btm = pcr.Image;
@@ -455,8 +465,10 @@ namespace CalnoTra {
                 // nothing matches.
                 FileIndex = (listBox1.FindString(Text_FileName.Text));
                 if (FileIndex < listBox1.Items.Count - 1) { vButton3.Enabled = true; } else if (FileIndex == listBox1.Items.Count - 1) { vButton3.Enabled = false; }
-                if (FileIndex > 0) { vButton2.Enabled = true; }
+                if (FileIndex > 0) { vButton2.Enabled = true; } else if (FileIndex == 0) { vButton2.Enabled = false; }
+                return true;
             }
+            return false;
         }
 
         private void Button_SaveAs_MouseClick(object sender, MouseEventArgs e) {
@@ -465,25 +477,25 @@ namespace CalnoTra {
             if (Environment.OSVersion.Platform == PlatformID.Win32NT) {
                 SetProcessWorkingSetSize(System.Diagnostics.Process.GetCurrentProcess().Handle, -1, -1);
             }
-            SaveAs();
-            this.Button_Save.Enabled = false;
-            changeAlert = false;
+            if (SaveAs()) {
+                this.Button_Save.Enabled = false;
+                changeAlert = false;
+            }
             if (Environment.OSVersion.Platform == PlatformID.Win32NT) {
                 SetProcessWorkingSetSize(System.Diagnostics.Process.GetCurrentProcess().Handle, -1, -1);
             }
         }
 
         /// <summary>
-        /// Cancel in the prompt keeps the form open through e.Cancel. No lets it close and drops
-        /// the edits.
+        /// Cancel in the prompt, or Yes with the save dialog cancelled, keeps the form open through
+        /// e.Cancel. No lets it close and drops the edits.
         /// </summary>
         private void Form1_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
             if (changeAlert == true) {
                 var ret = MessageBox.Show("Do you want to save changes?", "Solronex -Lite-",
                                            MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 
-                if (ret == DialogResult.Yes) {
-                    SaveAs();
+                if (ret == DialogResult.Yes && SaveAs()) {
                     changeAlert = false;
 
                     ResetValue();
@@ -491,7 +503,7 @@ namespace CalnoTra {
 
                 } else if (ret == DialogResult.No) {
                     changeAlert = false;
-                } else if (ret == DialogResult.Cancel) {
+                } else {
                     e.Cancel = true;
                 }
             }
@@ -506,8 +518,7 @@ namespace CalnoTra {
                     if (changeAlert == true) {
                         ret = MessageBox.Show("Do you want to save changes?", "Solronex -Lite-",
                                                    MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
-                        if (ret == DialogResult.Yes) {
-                            SaveAs();
+                        if (ret == DialogResult.Yes && SaveAs()) {
                             changeAlert = false;
                             ResetValue();
                             pcr.Image = openBitmap;
@@ -531,8 +542,7 @@ namespace CalnoTra {
                         ret = MessageBox.Show("Do you want to save changes?", "Solronex -Lite-",
                                                   MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
 
-                        if (ret == DialogResult.Yes) {
-                            SaveAs();
+                        if (ret == DialogResult.Yes && SaveAs()) {
                             changeAlert = false;
                             ResetValue();
                             pcr.Image = openBitmap;

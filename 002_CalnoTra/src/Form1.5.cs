@@ -34,6 +34,7 @@ namespace CalnoTra
                 rsz.vButton1.MouseClick += new MouseEventHandler(OK_MouseClick);//Event Method
                 rsz.vButton1.KeyUp += new KeyEventHandler(vButton1_KeyUp);//Event Method
                 rsz.ShowDialog();
+                rsz.Dispose();
             }
         }
 
@@ -41,6 +42,8 @@ namespace CalnoTra
         {
             if (e.KeyCode == Keys.Enter)
             {
+                // Handled keeps the same Enter from reaching vButton1_KeyUp when OK has focus.
+                e.Handled = true;
                 if (selectList)
                 {
                     // Drops the newest `select` entries from the history list and the undo images
@@ -316,14 +319,14 @@ namespace CalnoTra
 
         private void panel2_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {
-            // The save prompt offers only Yes/No, so the drop always goes ahead after the
-            // question.
+            // The save prompt offers only Yes/No, so the drop goes ahead after the question
+            // unless Yes was answered and the save dialog then cancelled.
             if (changeAlert)
             {
                 DialogResult result = MessageBox.Show("Do you want to save changes?", "Solronex -Lite-", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.Yes)
                 {
-                    SaveAs();
+                    if (!SaveAs()) return;
                     changeAlert = false;
                 }
             }
@@ -430,7 +433,10 @@ namespace CalnoTra
                             byte bytRed, bytGreen, bytBlue;
                             long x, y;
                             ImageRedEyes = new Bitmap(pcr.Image);
-                            Uppnt = new Point(pnt.X, pnt.Y);
+                            // The drag may run in any direction; Downpnt becomes the top-left corner
+                            // and Uppnt the bottom-right, as Square and the loops expect.
+                            Uppnt = new Point(Math.Max(pnt.X, Downpnt.X), Math.Max(pnt.Y, Downpnt.Y));
+                            Downpnt = new Point(Math.Min(pnt.X, Downpnt.X), Math.Min(pnt.Y, Downpnt.Y));
                             Square();
                             i = (long)(Uppnt.X - Downpnt.X);
                             j = (long)(Uppnt.Y - Downpnt.Y);
@@ -458,8 +464,9 @@ namespace CalnoTra
                                             // 150 this is the plain weighted gray; a lower
                                             // trackbar value brightens the result and a higher one
                                             // darkens it. For example, R=200, G=60, B=50 at darken
-                                            // 150 gives 60 + 35.4 + 5.5 = 100.
-                                            int gray = (int)(pg.R * 0.3 * (150f / darken) + pg.G * 0.59 * (150f / darken) + pg.B * 0.11 * (150f / darken));
+                                            // 150 gives 60 + 35.4 + 5.5 = 100. A gray past 255 is
+                                            // held at white.
+                                            int gray = Math.Min(255, (int)(pg.R * 0.3 * (150f / darken) + pg.G * 0.59 * (150f / darken) + pg.B * 0.11 * (150f / darken)));
                                             ImageRedEyes.SetPixel((int)x, (int)y, System.Drawing.Color.FromArgb(gray, gray, gray));
                                         }
                                     }
@@ -508,8 +515,9 @@ namespace CalnoTra
                         Point current = new Point(pnt.X, pnt.Y);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Solronex -Lite-", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
             }
@@ -893,8 +901,8 @@ namespace CalnoTra
 
         private void menuItem3_Click(object sender, System.EventArgs e)//Save As
         {
-            SaveAs();
-            changeAlert = false;
+            if (SaveAs())
+                changeAlert = false;
         }
         #endregion
 

@@ -632,7 +632,8 @@ namespace CalnoTra
 
 		private void listBox3_DrawItem(object sender, DrawItemEventArgs e)
         {
-			if(listBox3.Items.Count >= 0)
+			// An empty list that takes focus asks to draw row -1, which has nothing to draw.
+			if(listBox3.Items.Count >= 0 && e.Index >= 0)
 			{
 				SolidBrush SB;
 				SolidBrush SB1;
@@ -859,6 +860,7 @@ namespace CalnoTra
 			Re.XmlResolver = null;
             Re.Read();               
 			doc.Load(Re);
+			Re.Close();
             doc.Save(Console.Out);
 			// The new name is added even when a preset of that name is already listed, so the same
 			// name can appear twice.

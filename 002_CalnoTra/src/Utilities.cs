@@ -23,10 +23,12 @@ namespace CalnoTra
             double height = image.Height;
             double alpha = angle * Math.PI / 180;
             double alpha2 = alpha;
-            // Negative angles are shifted into the 0 to 2π range that the quadrant tests below
-            // rely on.
+            // Negative angles and angles of a full turn or more are shifted into the 0 to 2π range
+            // that the quadrant tests below rely on.
             while (alpha2 < 0)
                 alpha2 += 2 * Math.PI;
+            while (alpha2 >= 2 * Math.PI)
+                alpha2 -= 2 * Math.PI;
             double w, h;
 
             double r, Srot1, Srot2, Sr1, Sr2;

@@ -55,6 +55,13 @@ namespace CalnoTra.Tests
             Raise(c, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
         }
 
+        /// <summary>Sends a key's release to the control's window, as the keyboard does.</summary>
+        public static void KeyUp(Control c, Keys key)
+        {
+            Message m = Message.Create(c.Handle, 0x0101, (IntPtr)key, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { m });
+        }
+
         public static void Call(object target, string method, params object[] args)
         {
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);

@@ -134,6 +134,16 @@ namespace CalnoTra.Tests
             // Return again with the same value adds neither a row nor a picture.
             Type("Text_Brightness", "50");
             Assert.Equal(2, Get<ArrayList>("UndoimgList").Count);
+
+            // Temp and Tint together give one cast, the one TempTint builds from both.
+            Type("Text_Brightness", "0");
+            Type("Text_Temp", "100");
+            Type("Text_Tint", "40");
+            using (Bitmap once = new Bitmap(Get<Image>("openBitmap")))
+            {
+                new EffectPhotoS().TempTintBitmap(once, Color.FromArgb(70, 10, 10));
+                Assert.Equal(once.GetPixel(20, 20), Viewer.Image.GetPixel(20, 20));
+            }
         }
 
         [Fact]
@@ -169,6 +179,10 @@ namespace CalnoTra.Tests
             Assert.Equal(60, Get<TrackBar>("Bar_Temp").Value);
             Assert.Equal(-70, Get<TrackBar>("Bar_Saturation").Value);
             Assert.Equal("Effect Value: Sepia", History.Items[0]);
+
+            // Row -1, asked for when an empty list takes focus, draws nothing.
+            using (Graphics g = presets.CreateGraphics())
+                Do(() => Driver.Call(form, "listBox3_DrawItem", presets, new DrawItemEventArgs(g, presets.Font, new Rectangle(0, 0, 100, 25), -1, DrawItemState.Focus)));
         }
 
         [Fact]
@@ -223,6 +237,19 @@ namespace CalnoTra.Tests
             Assert.True(File.Exists(target));
             Assert.Equal("d.png", Get<TextBox>("Text_FileName").Text);
             Assert.Equal(4, Get<ListBox>("listBox1").Items.Count);
+
+            // A cancelled save keeps the edits counted as unsaved, so closing still asks, and
+            // Yes with the save dialog cancelled keeps the editor open.
+            Type("Text_Brightness", "50");
+            Click("Button_SaveAs", f => DialogResult.Cancel);
+            Assert.True(Get<bool>("changeAlert"));
+            Driver.Answer(() => form.Close(), YesThenCancel);
+            Assert.True(form.Visible);
+
+            // A file that cannot be written leaves the current picture and file in place.
+            Click("Button_SaveAs", f => f.Text == "Solronex -Lite-" ? DialogResult.OK : FileDialogs.Choose(f, "/proc/x.png"));
+            Assert.Equal("d.png", Get<TextBox>("Text_FileName").Text);
+            Assert.Equal(new Size(40, 30), Viewer.Image.Size);
         }
 
         [Fact]
@@ -236,6 +263,26 @@ namespace CalnoTra.Tests
             Click("vButton2");
             Assert.Equal("b.png", Get<TextBox>("Text_FileName").Text);
             Assert.Equal(new Size(40, 30), Viewer.Image.Size);
+
+            // Yes to saving, then Cancel in the save dialog, keeps the edits and the picture.
+            Type("Text_Brightness", "50");
+            Color edited = Viewer.Image.GetPixel(20, 20);
+            Click("vButton2", YesThenCancel);
+            Assert.Equal("b.png", Get<TextBox>("Text_FileName").Text);
+            Assert.Equal(edited, Viewer.Image.GetPixel(20, 20));
+            Assert.Equal(50, Get<TrackBar>("Bar_Brightness").Value);
+
+            // A picture that cannot be decoded leaves the current one shown and usable.
+            File.WriteAllText(Path.Combine(dir, "c.bmp"), "not a picture");
+            Click("vButton3", f => DialogResult.No);
+            Assert.Equal(Color.White.ToArgb(), Viewer.Image.GetPixel(20, 20).ToArgb());
+            Assert.Equal("b.png", Get<TextBox>("Text_FileName").Text);
+        }
+
+        /// <summary>Yes to the save prompt, then Cancel in the save dialog it opens.</summary>
+        static DialogResult YesThenCancel(Form f)
+        {
+            return f.Text == "Solronex -Lite-" ? DialogResult.Yes : DialogResult.Cancel;
         }
 
         [Fact]
@@ -272,6 +319,19 @@ namespace CalnoTra.Tests
             });
             Assert.Equal(new Size(5000, 50), Viewer.Image.Size);
             Assert.Equal(255, Viewer.Image.GetPixel(4999, 25).A);
+
+            // Enter on a focused OK resizes once.
+            int rows = History.Items.Count;
+            Click("vButton7", f =>
+            {
+                Resize rsz = (Resize)f;
+                rsz.ratioCheck.Checked = false;
+                rsz.textBox1.Text = "7000";
+                rsz.vButton1.Focus();
+                Driver.KeyUp(rsz.vButton1, Keys.Enter);
+                return DialogResult.OK;
+            });
+            Assert.Equal(rows + 1, History.Items.Count);
         }
 
         [Fact]
@@ -296,20 +356,32 @@ namespace CalnoTra.Tests
             Assert.True(centre.R == centre.G && centre.G == centre.B);
             Assert.Equal(Color.FromArgb(200, 30, 30).ToArgb(), Viewer.Image.GetPixel(0, 0).ToArgb());
             Assert.Equal("RedEyes Value: Removed", History.Items[0]);
+
+            // A drag up and to the left covers the same square.
+            Open("c.bmp");
+            RedEyeOverTheCentre(15, -15);
+            centre = Viewer.Image.GetPixel(30, 30);
+            Assert.True(centre.R == centre.G && centre.G == centre.B);
+
+            // At the lowest darkness the gray passes 255 and is held at white.
+            Open("c.bmp");
+            Get<TrackBar>("trackBar1").Value = 1;
+            RedEyeOverTheCentre();
+            Assert.Equal(Color.White.ToArgb(), Viewer.Image.GetPixel(30, 30).ToArgb());
         }
 
-        /// <summary>Red-eye mode, then a drag over the middle of the view.</summary>
-        void RedEyeOverTheCentre()
+        /// <summary>Red-eye mode, then a drag over the middle of the view, from one corner to the other.</summary>
+        void RedEyeOverTheCentre(int from = -15, int to = 15)
         {
             Click("vButton6");
             Panel view = Get<Panel>("panel2");
             int cx = view.ClientSize.Width / 2, cy = view.ClientSize.Height / 2;
             Do(() =>
             {
-                Driver.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, cx - 15, cy - 15, 0));
-                Driver.Raise(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cx - 15, cy - 15, 0));
-                Driver.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, cx + 15, cy + 15, 0));
-                Driver.Raise(view, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, cx + 15, cy + 15, 0));
+                Driver.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, cx + from, cy + from, 0));
+                Driver.Raise(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cx + from, cy + from, 0));
+                Driver.Raise(view, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, cx + to, cy + to, 0));
+                Driver.Raise(view, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, cx + to, cy + to, 0));
             });
         }
 
@@ -427,6 +499,15 @@ namespace CalnoTra.Tests
                 Assert.Equal(ImageFormat.Gif, saved.RawFormat);
             Assert.Equal(3, Get<int>("FileIndex"));
             Assert.False(Get<VButton>("vButton3").Enabled);
+
+            // Saved as the folder's first picture, Back is off.
+            Open("b.png");
+            File.Delete(Path.Combine(dir, "a.jpg"));
+            Click("Button_SaveAs", f => FileDialogs.Choose(f, Path.Combine(dir, "d.jpg")));
+            Assert.Equal(0, Get<int>("FileIndex"));
+            Assert.False(Get<VButton>("vButton2").Enabled);
+            using (Image saved = Image.FromFile(Path.Combine(dir, "d.jpg")))
+                Assert.Equal(ImageFormat.Jpeg, saved.RawFormat);
 
             // Types with no encoder of their own are written as PNG, with no error box.
             foreach (string type in new[] { "exif", "ico", "emf" })

@@ -126,6 +126,15 @@ namespace CalnoTra.Tests
             SameRgb(Color.Red, h.CurrentBitmap.GetPixel(0, 3));
             h.RotateFlip(RotateFlipType.RotateNoneFlipX);
             SameRgb(Color.Red, h.CurrentBitmap.GetPixel(1, 3));
+
+            // A turn past a full circle draws as the same turn within it.
+            b = Filled(40, 20, Color.White);
+            b.SetPixel(0, 0, Color.Red);
+            Bitmap within = Utilities.RotateImage(b, 40), past = Utilities.RotateImage(b, 400);
+            Assert.Equal(within.Size, past.Size);
+            for (int y = 0; y < within.Height; y++)
+                for (int x = 0; x < within.Width; x++)
+                    Assert.Equal(within.GetPixel(x, y), past.GetPixel(x, y));
         }
     }
 }
