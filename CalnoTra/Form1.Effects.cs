@@ -88,7 +88,7 @@ namespace CalnoTra
 			Bitmap re= bitmap;
 			// br is a separate copy. It is brightened and inverted as a mask, then colour-burned
 			// onto the original, so the original pixels must not change before the blend.
-			Bitmap br = new Bitmap((Image)bitmap);
+			Bitmap br = new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			// The resting value is 10 (see EvulationEffect), which gives an offset of (10 - 100) /
 			// 100 = -0.9.
@@ -105,7 +105,7 @@ namespace CalnoTra
 		private void FillLight(Bitmap bitmap)
 		{
 			Bitmap btm_fl=bitmap;
-            Bitmap btm2_fl = new Bitmap((Image)bitmap);
+            Bitmap btm2_fl = new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			// The copy is turned into an inverted grey mask before the soft-light blend.
 			// Brightening happens after the blend, so the slider scales the result and not the
@@ -167,11 +167,11 @@ namespace CalnoTra
             EffectPhotoS es = new EffectPhotoS();
 			 Bitmap btm_cl=bitmap;
 			// Strength and blur radius both fall as the slider rises. Convert.ToInt32 rounds the
-			// double to the nearest even integer on a tie. For example, slider 0 gives 10 + 10 =
+			// quotient to the nearest even integer on a tie. For example, slider 0 gives 10 + 10 =
 			// 20, and radius 5 + 10 = 15.
-			es.Clarity(btm_cl,10+Convert.ToInt32(Convert.ToDouble((100-Bar_Clarity.Value)/10f)));
+			es.Clarity(btm_cl,10+Convert.ToInt32((100-Bar_Clarity.Value)/10f));
 			// The blur runs after Clarity, on the already changed bitmap.
-			es.GaussianBlur(btm_cl,5+Convert.ToInt32(Convert.ToDouble((100-Bar_Clarity.Value)/10f)));
+			es.GaussianBlur(btm_cl,5+Convert.ToInt32((100-Bar_Clarity.Value)/10f));
 			FlushMemory();
 		}
 		/// <summary>
@@ -181,7 +181,7 @@ namespace CalnoTra
 		private void Vibrance(Bitmap bitmap)
 		{
 			Bitmap btm_v=bitmap;
-            Bitmap btm2_v = new Bitmap((Image)bitmap);
+            Bitmap btm2_v = new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			// This blend uses btm2_v while it is still an unchanged copy. The copy is turned into
 			// an inverted grey mask only afterwards, for the second blend.
@@ -223,7 +223,7 @@ namespace CalnoTra
 			Bitmap btm_h= bitmap;
 			// The copy is desaturated before the overlay and inverted before the soft light, so
 			// each blend sees a different mask. Swapping these steps changes the result.
-			Bitmap btm2_h=new Bitmap((Image)bitmap);
+			Bitmap btm2_h=new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			es.Desaturate(btm2_h);	
 			es.BlendImages(btm_h,btm2_h,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
@@ -243,7 +243,7 @@ namespace CalnoTra
 		private void Light(Bitmap bitmap)
 		{
 			Bitmap btm_l= bitmap;
-            Bitmap btm2_l = new Bitmap((Image)bitmap);
+            Bitmap btm2_l = new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			es.Desaturate(btm2_l);	
 			es.BlendImages(btm_l,btm2_l,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
@@ -264,7 +264,7 @@ namespace CalnoTra
 			
 			Bitmap btm_ds= bitmap;
 			
-			Bitmap btm2_ds=new Bitmap((Image)bitmap);
+			Bitmap btm2_ds=new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			// The overlay uses the unchanged copy. Only then is the copy desaturated and inverted
 			// for the soft-light blend that follows HighLight.
@@ -285,7 +285,7 @@ namespace CalnoTra
 		{
             
 			Bitmap btm_s= bitmap;
-			Bitmap btm2_s=new Bitmap((Image)bitmap);
+			Bitmap btm2_s=new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			es.BlendImages(btm_s,btm2_s,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
 			es.Desaturate(btm2_s);
@@ -867,7 +867,7 @@ namespace CalnoTra
 			try
 			{
 				//1차 필터 배열화
-				Bitmap bt = new Bitmap((Image)btm);
+				Bitmap bt = new Bitmap(btm);
 				// The progress control is centred in panel2 and shown while the passes run.
 				renderControl1.Location = new System.Drawing.Point(panel2.Width / 2 - renderControl1.Width / 2, panel2.Height / 2 - renderControl1.Height / 2);
 				renderControl1.Visible = true;
@@ -1043,11 +1043,11 @@ namespace CalnoTra
 				
 				// Each consumer gets its own copy of bt. This lets bt be disposed below without
 				// affecting what they hold.
-				pcr.Image=new Bitmap((Image)bt);//피쳐박스 출력이미지
-				imageHandler.CurrentBitmap = new Bitmap((Image)bt);
-				TempImage = new Bitmap((Image)bt);
-				ImageRedEyes = new Bitmap((Image)bt);
-				imageRotate = new Bitmap((Image)bt);
+				pcr.Image=new Bitmap(bt);//피쳐박스 출력이미지
+				imageHandler.CurrentBitmap = new Bitmap(bt);
+				TempImage = new Bitmap(bt);
+				ImageRedEyes = new Bitmap(bt);
+				imageRotate = new Bitmap(bt);
 				renderControl1.Visible = false;
 				bt.Dispose();
 			}

@@ -164,7 +164,7 @@ namespace CalnoTra
             {
                 g.InterpolationMode = InterpolationMode.Low;
             }
-            g.DrawImage(orginal, 0, 0, Convert.ToInt32(w), Convert.ToInt32(h));
+            g.DrawImage(orginal, 0, 0, w, h);
             g.Dispose();
             changeAlert = true;
             return result;
@@ -251,7 +251,7 @@ namespace CalnoTra
             if (imgY > e.MarginBounds.Width || imgX > e.MarginBounds.Height)
             {
                 // The size is computed from btm, and the drawing below uses pcr.Image.
-                float factor = Math.Min((float)e.MarginBounds.Width / (float)imgY, (float)e.MarginBounds.Height / (float)imgX);
+                float factor = Math.Min((float)e.MarginBounds.Width / imgY, (float)e.MarginBounds.Height / imgX);
                 imgY = (int)(factor * imgY);
                 imgX = (int)(factor * imgX);
             }
@@ -438,11 +438,11 @@ namespace CalnoTra
                             Uppnt = new Point(Math.Max(pnt.X, Downpnt.X), Math.Max(pnt.Y, Downpnt.Y));
                             Downpnt = new Point(Math.Min(pnt.X, Downpnt.X), Math.Min(pnt.Y, Downpnt.Y));
                             Square();
-                            i = (long)(Uppnt.X - Downpnt.X);
-                            j = (long)(Uppnt.Y - Downpnt.Y);
+                            i = Uppnt.X - Downpnt.X;
+                            j = Uppnt.Y - Downpnt.Y;
 
                             // Bounds are inclusive, so the pixel at Uppnt itself is processed too.
-                            for (x = (long)Downpnt.X; x <= Uppnt.X; x++)
+                            for (x = Downpnt.X; x <= Uppnt.X; x++)
                             {
                                 for (y = Downpnt.Y; y <= Uppnt.Y; y++)
                                 {
@@ -450,7 +450,7 @@ namespace CalnoTra
                                     // percentage of half the square's width. Only pixels under
                                     // 100, which lie inside the inscribed circle, are checked for
                                     // redness, so the square's corners are left untouched.
-                                    lngRadius = fGetZone(x, y, (long)i, (long)j, ((Uppnt.X + Downpnt.X) / 2), ((Uppnt.Y + Downpnt.Y) / 2));
+                                    lngRadius = fGetZone(x, y, i, j, ((Uppnt.X + Downpnt.X) / 2), ((Uppnt.Y + Downpnt.Y) / 2));
                                     Color pg = ImageRedEyes.GetPixel((int)x, (int)y);
                                     bytRed = pg.R;
                                     bytGreen = pg.G;
@@ -792,28 +792,28 @@ namespace CalnoTra
 
         private void toolStripMenuItem14_Click(object sender, System.EventArgs e)
         {
-            pcr.Zfac = (float)0.5;
+            pcr.Zfac = 0.5F;
             pcr.Zfactor = pcr.Zfac;
             panel2.Invalidate();
         }
 
         private void toolStripMenuItem15_Click(object sender, System.EventArgs e)
         {
-            pcr.Zfac = (float)0.4;
+            pcr.Zfac = 0.4F;
             pcr.Zfactor = pcr.Zfac;
             panel2.Invalidate();
         }
 
         private void toolStripMenuItem16_Click(object sender, System.EventArgs e)
         {
-            pcr.Zfac = (float)0.3;
+            pcr.Zfac = 0.3F;
             pcr.Zfactor = pcr.Zfac;
             panel2.Invalidate();
         }
 
         private void toolStripMenuItem17_Click(object sender, System.EventArgs e)
         {
-            pcr.Zfac = (float)0.2;
+            pcr.Zfac = 0.2F;
             pcr.Zfactor = pcr.Zfac;
             panel2.Invalidate();
 
@@ -821,7 +821,7 @@ namespace CalnoTra
 
         private void toolStripMenuItem18_Click(object sender, System.EventArgs e)
         {
-            pcr.Zfac = (float)0.1;
+            pcr.Zfac = 0.1F;
             pcr.Zfactor = pcr.Zfac;
             panel2.Invalidate();
         }

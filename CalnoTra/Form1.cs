@@ -725,7 +725,7 @@ namespace CalnoTra
             // The viewer draws into panel2, so panel2's size is the view size used in the scroll
             // calculations. Zoom is limited to between 1% and 4000%.
             pcr = new pictureViewer(this.panel2, null);
-            pcr.MinZoom = Convert.ToSingle(0.01);
+            pcr.MinZoom = 0.01F;
             pcr.MaxZoom = 40.0f;
             // These handlers keep the scroll bars and the pixel readout in step with the viewer.
             pcr.SetScrollPositions += new SetScrollPositionsDelegate(pcr_SetScrollPositions);
@@ -760,7 +760,7 @@ namespace CalnoTra
                 // and extra arguments are ignored.
                 if (arrCmd.Length >1)
                 {
-                    OpenImage(arrCmd[1].ToString());
+                    OpenImage(arrCmd[1]);
                 }
             }
             catch(Exception ex)
