@@ -23,7 +23,6 @@ namespace CalnoTra
 			// The four branches cover each sign combination of tint and temperature, so exactly
 			// one of them runs. z1 and z2 are the negated slider values, so every colour argument
 			// built here is non-negative.
-			Image i=bitmap;
 			EffectPhotoS es=new EffectPhotoS();
 			z1=-Bar_Tint.Value;
 			z2=-Bar_Temp.Value;
@@ -34,22 +33,22 @@ namespace CalnoTra
 			// with tint. For example, tint 40 and temperature 100 give the colour (70, 10, 10).
 			if(m1>=0 && m2>=0)
 			{
-				es.TempTintBitmap(i,System.Drawing.Color.FromArgb(m1/2+m2/2,m2/10,m1/4));
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(m1/2+m2/2,m2/10,m1/4));
 			}
 			if(m1>=0 && m2<0)
 			{
 				// With temperature negative, z2 is positive, so blue gets the largest share (tint
 				// plus z2).
-				es.TempTintBitmap(i,System.Drawing.Color.FromArgb(z2/10,z2/4,m1+z2));
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(z2/10,z2/4,m1+z2));
 			}
 			if(m1<0 && m2<0)
 			{
 				// Both negative: red stays 0, and green and blue come from the two magnitudes.
-				es.TempTintBitmap(i,System.Drawing.Color.FromArgb(0,z2/2+z1/2,z2/2+z1/8));
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(0,z2/2+z1/2,z2/2+z1/8));
 			}
 			if(m1<0 && m2>=0)
 			{
-				es.TempTintBitmap(i,System.Drawing.Color.FromArgb(z1/2,z1/2+m2/2,z1/4));
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(z1/2,z1/2+m2/2,z1/4));
 			}
 			
 		}
@@ -59,7 +58,6 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void Exposure(Bitmap bitmap)
 		{
-			Bitmap btm_e=bitmap;
 			EffectPhotoF effectphotof_e=new EffectPhotoF();
 			
 			// Positive and negative exposure use different blend modes (2 and 3). At zero neither
@@ -68,13 +66,13 @@ namespace CalnoTra
 				{
                     // The last argument falls as exposure rises. For example, slider 50 gives 255
                     // - 200 = 55.
-                    effectphotof_e.BlendImages(btm_e, 0, 0, btm_e.Width, btm_e.Height, 2, 255, 255, 255 - (Bar_Exposure.Value + 150));
+                    effectphotof_e.BlendImages(bitmap, 0, 0, bitmap.Width, bitmap.Height, 2, 255, 255, 255 - (Bar_Exposure.Value + 150));
 				}
 			else if( Bar_Exposure.Value<0 )
 				{
                     // The last argument grows with darkening. For example, slider -50 gives 50 /
                     // 25 + 2 = 4. Dividing by 25 matches the stop value shown in Text_Exposure.
-                    effectphotof_e.BlendImages(btm_e, 0, 0, btm_e.Width, btm_e.Height, 3, 255, 255, (int)(Convert.ToDouble(-Bar_Exposure.Value) / 25) + 2);
+                    effectphotof_e.BlendImages(bitmap, 0, 0, bitmap.Width, bitmap.Height, 3, 255, 255, (int)(Convert.ToDouble(-Bar_Exposure.Value) / 25) + 2);
 				}
 			FlushMemory();
 		}
@@ -85,7 +83,6 @@ namespace CalnoTra
 		private void Recovery(Bitmap bitmap)
 		{
 
-			Bitmap re= bitmap;
 			// br is a separate copy. It is brightened and inverted as a mask, then colour-burned
 			// onto the original, so the original pixels must not change before the blend.
 			Bitmap br = new Bitmap(bitmap);
@@ -94,7 +91,7 @@ namespace CalnoTra
 			// 100 = -0.9.
 			es.AdjustBrightness(br,Convert.ToSingle(Bar_Recovery.Value-100)/100);
 		    es.Invert(br);
-            es.BlendImages(re, br, EffectPhotoS.BlendOperation.Blend_ColorBurn);
+            es.BlendImages(bitmap, br, EffectPhotoS.BlendOperation.Blend_ColorBurn);
 			br.Dispose();
 			FlushMemory();
 		}
@@ -104,7 +101,6 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void FillLight(Bitmap bitmap)
 		{
-			Bitmap btm_fl=bitmap;
             Bitmap btm2_fl = new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			// The copy is turned into an inverted grey mask before the soft-light blend.
@@ -112,9 +108,9 @@ namespace CalnoTra
 			// mask.
 			es.Desaturate(btm2_fl);
 			es.Invert(btm2_fl);
-			es.BlendImages(btm_fl,btm2_fl,EffectPhotoS.BlendOperation.Blend_SoftLight);
+			es.BlendImages(bitmap,btm2_fl,EffectPhotoS.BlendOperation.Blend_SoftLight);
 			// For example, slider 50 gives 50 / 250 = 0.2.
-			es.AdjustBrightness(btm_fl,Convert.ToSingle(Bar_FillLight.Value)/250);
+			es.AdjustBrightness(bitmap,Convert.ToSingle(Bar_FillLight.Value)/250);
 			btm2_fl.Dispose();
 			FlushMemory();
 		}
@@ -125,11 +121,10 @@ namespace CalnoTra
 		private void Black(Bitmap bitmap)
 		{
 			
-			Bitmap btm_b=bitmap;
             EffectPhotoF effectphotof_b = new EffectPhotoF();
 			//인자설명=> x,y: ROI기준 시작점 , width,height : ROI크기
 
-            effectphotof_b.BlendImages(btm_b, 0, 0, btm_b.Width, btm_b.Height, 1, 240, 240, Bar_Black.Value);
+            effectphotof_b.BlendImages(bitmap, 0, 0, bitmap.Width, bitmap.Height, 1, 240, 240, Bar_Black.Value);
 			FlushMemory();
 		}
 		/// <summary>
@@ -139,10 +134,9 @@ namespace CalnoTra
 		private void Brightness(Bitmap bitmap)
 		{
 		
-			Bitmap btm_b=bitmap;
 			EffectPhotoS es=new EffectPhotoS();
 			// The factor is 1 at slider 0. For example, slider 50 gives 250 / 200 = 1.25.
-			es.BrightnessS(btm_b,(200+Bar_Brightness.Value)/200f);
+			es.BrightnessS(bitmap,(200+Bar_Brightness.Value)/200f);
 			FlushMemory();
 		}
 		/// <summary>
@@ -151,11 +145,10 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void Contrast(Bitmap bitmap)
 		{
-			Bitmap btm_c=bitmap;
             
 			// The slider is divided by 5 so the result fits in an sbyte. For example, slider 100
 			// gives 20.
-			EffectPhotoS.ContrastM(btm_c,(sbyte)(Bar_Contrast.Value / 5));
+			EffectPhotoS.ContrastM(bitmap,(sbyte)(Bar_Contrast.Value / 5));
 			FlushMemory();
 		}
 		/// <summary>
@@ -165,13 +158,12 @@ namespace CalnoTra
 		private void Clarity(Bitmap bitmap)
 		{
             EffectPhotoS es = new EffectPhotoS();
-			 Bitmap btm_cl=bitmap;
 			// Strength and blur radius both fall as the slider rises. Convert.ToInt32 rounds the
 			// quotient to the nearest even integer on a tie. For example, slider 0 gives 10 + 10 =
 			// 20, and radius 5 + 10 = 15.
-			es.Clarity(btm_cl,10+Convert.ToInt32((100-Bar_Clarity.Value)/10f));
+			es.Clarity(bitmap,10+Convert.ToInt32((100-Bar_Clarity.Value)/10f));
 			// The blur runs after Clarity, on the already changed bitmap.
-			es.GaussianBlur(btm_cl,5+Convert.ToInt32((100-Bar_Clarity.Value)/10f));
+			es.GaussianBlur(bitmap,5+Convert.ToInt32((100-Bar_Clarity.Value)/10f));
 			FlushMemory();
 		}
 		/// <summary>
@@ -180,25 +172,24 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void Vibrance(Bitmap bitmap)
 		{
-			Bitmap btm_v=bitmap;
             Bitmap btm2_v = new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			// This blend uses btm2_v while it is still an unchanged copy. The copy is turned into
 			// an inverted grey mask only afterwards, for the second blend.
-			es.BlendImages(btm_v,btm2_v,EffectPhotoS.BlendOperation.Blend_SoftLight);
+			es.BlendImages(bitmap,btm2_v,EffectPhotoS.BlendOperation.Blend_SoftLight);
 			es.Desaturate(btm2_v);
 			es.Invert(btm2_v);
 			// Below 5 the divisor is 120 and the step is stronger. At 5 and above it is 500. For
 			// example, slider 60 gives 560 / 500 = 1.12.
 			if(Bar_Vibrance.Value<5)
 			{
-				es.AdjustSaturation(btm_v, (120 + Bar_Vibrance.Value) / 120f);
+				es.AdjustSaturation(bitmap, (120 + Bar_Vibrance.Value) / 120f);
 			}
 			else
 			{
-				es.AdjustSaturation(btm_v,(500+Bar_Vibrance.Value)/500f);
+				es.AdjustSaturation(bitmap,(500+Bar_Vibrance.Value)/500f);
 			}
-			es.BlendImages(btm_v,btm2_v,EffectPhotoS.BlendOperation.Blend_Overlay);
+			es.BlendImages(bitmap,btm2_v,EffectPhotoS.BlendOperation.Blend_Overlay);
 			btm2_v.Dispose();
 			FlushMemory();
 		}
@@ -209,8 +200,7 @@ namespace CalnoTra
 		private void Saturation(Bitmap bitmap)
 		{
 			EffectPhotoS es=new EffectPhotoS();	
-			Bitmap btm_s=bitmap;
-			es.AdjustSaturation(btm_s,(100 + Bar_Saturation.Value) / 100f);
+			es.AdjustSaturation(bitmap,(100 + Bar_Saturation.Value) / 100f);
 			FlushMemory();
 		}
 		/// <summary>
@@ -220,17 +210,16 @@ namespace CalnoTra
 		private void HighLight(Bitmap bitmap)
 		{
 
-			Bitmap btm_h= bitmap;
 			// The copy is desaturated before the overlay and inverted before the soft light, so
 			// each blend sees a different mask. Swapping these steps changes the result.
 			Bitmap btm2_h=new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			es.Desaturate(btm2_h);	
-			es.BlendImages(btm_h,btm2_h,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
+			es.BlendImages(bitmap,btm2_h,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
 			es.Invert(btm2_h);
-			es.BlendImages(btm_h,btm2_h,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
+			es.BlendImages(bitmap,btm2_h,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
 			// For example, slider 100 gives 600 / 500 = 1.2.
-			es.BrightnessS(btm_h,(500+Bar_Highlight.Value)/500f);
+			es.BrightnessS(bitmap,(500+Bar_Highlight.Value)/500f);
 			btm2_h.Dispose();
 			FlushMemory();
 		}
@@ -242,16 +231,15 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void Light(Bitmap bitmap)
 		{
-			Bitmap btm_l= bitmap;
             Bitmap btm2_l = new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			es.Desaturate(btm2_l);	
-			es.BlendImages(btm_l,btm2_l,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
+			es.BlendImages(bitmap,btm2_l,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
 			es.Invert(btm2_l);
-			es.BlendImages(btm_l,btm2_l,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
+			es.BlendImages(bitmap,btm2_l,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
 			// Same steps as HighLight, but divided by 250, so the same slider value changes
 			// brightness twice as much.
-			es.BrightnessS(btm_l,(250+Bar_Light.Value)/250f);
+			es.BrightnessS(bitmap,(250+Bar_Light.Value)/250f);
 			btm2_l.Dispose();
 			FlushMemory();
         }
@@ -262,18 +250,17 @@ namespace CalnoTra
         private void Darks(Bitmap bitmap)
 		{
 			
-			Bitmap btm_ds= bitmap;
 			
 			Bitmap btm2_ds=new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
 			// The overlay uses the unchanged copy. Only then is the copy desaturated and inverted
 			// for the soft-light blend that follows HighLight.
-			es.BlendImages(btm_ds,btm2_ds,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
+			es.BlendImages(bitmap,btm2_ds,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
 			es.Desaturate(btm2_ds);
 			es.Invert(btm2_ds);
 			// For example, slider 100 gives 300 / 200 = 1.5.
-			es.HighLight(btm_ds,(200+Bar_Darks.Value)/200f);	
-			es.BlendImages(btm_ds,btm2_ds,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
+			es.HighLight(bitmap,(200+Bar_Darks.Value)/200f);	
+			es.BlendImages(bitmap,btm2_ds,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
 			btm2_ds.Dispose();
 			FlushMemory();
 		}
@@ -284,16 +271,15 @@ namespace CalnoTra
 		private void Shadows(Bitmap bitmap)
 		{
             
-			Bitmap btm_s= bitmap;
 			Bitmap btm2_s=new Bitmap(bitmap);
 			EffectPhotoS es=new EffectPhotoS();
-			es.BlendImages(btm_s,btm2_s,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
+			es.BlendImages(bitmap,btm2_s,EffectPhotoS.BlendOperation.Blend_Overlay);//오버레잉
 			es.Desaturate(btm2_s);
 			es.Invert(btm2_s);
 			// Same steps as Darks with a divisor of 400. For example, slider 100 gives 500 / 400 =
 			// 1.25.
-			es.HighLight(btm_s,(400+Bar_Shadows.Value)/400f);	
-			es.BlendImages(btm_s,btm2_s,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
+			es.HighLight(bitmap,(400+Bar_Shadows.Value)/400f);	
+			es.BlendImages(bitmap,btm2_s,EffectPhotoS.BlendOperation.Blend_SoftLight);//소프트라잇
 			btm2_s.Dispose();
 			FlushMemory();
 
@@ -304,12 +290,11 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void Hue_Effect(Bitmap bitmap)
 		{
-			Image i= bitmap;
 			HSLFilter hue =new HSLFilter();
 			// Each HSL filter instance sets only one of Hue, Saturation or Lightness. The three
 			// are applied as separate passes in EvulationEffect.
 			hue.Hue=Bar_Hue.Value;
-			hue.ExecuteFilter(i);
+			hue.ExecuteFilter(bitmap);
 			FlushMemory();
 
 		}
@@ -319,10 +304,9 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void Sat_Effect(Bitmap bitmap)
 		{
-			Image i= bitmap;
             HSLFilter sat = new HSLFilter();
 			sat.Saturation=Bar_Sat.Value;
-			sat.ExecuteFilter(i);
+			sat.ExecuteFilter(bitmap);
 			FlushMemory();
 		}
 		/// <summary>
@@ -331,10 +315,9 @@ namespace CalnoTra
 		/// <param name="bitmap">원본비트맵</param>
 		private void Lim_Effect(Bitmap bitmap)
 		{
-			Image i= bitmap;
 			HSLFilter lim =new HSLFilter();
 			lim.Lightness=Bar_Lim.Value;
-			lim.ExecuteFilter(i);
+			lim.ExecuteFilter(bitmap);
 			FlushMemory();
 		}
 		/// <summary>
@@ -342,8 +325,6 @@ namespace CalnoTra
 		/// </summary>
 		private void RGB_Effect()
 		{
-			Bitmap i= btm;
-
 			FlushMemory();
 		}
 		/// <summary>
@@ -353,10 +334,9 @@ namespace CalnoTra
 		private void Grayscale_Effect(Bitmap bitmap)
 		{
 			
-			Bitmap btm_g=bitmap;
 			//효과를 줄 이미지
 			EffectPhotoS es=new EffectPhotoS();
-			es.Desaturate(btm_g);
+			es.Desaturate(bitmap);
 		
 			FlushMemory();
 		}

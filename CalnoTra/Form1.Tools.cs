@@ -409,11 +409,9 @@ namespace CalnoTra
                 {
                     // The cursor is built from an icon handle copied from the bitmap, so the
                     // bitmap can be disposed once the Cursor exists.
-                    Bitmap bitmap1 = new Bitmap(pictureBox3.Image);
-                    IntPtr intPtr = bitmap1.GetHicon();
-                    Cursor cursor1 = new Cursor(intPtr);
-                    panel2.Cursor = cursor1;
-                    bitmap1.Dispose();
+                    Bitmap bitmap = new Bitmap(pictureBox3.Image);
+                    panel2.Cursor = new Cursor(bitmap.GetHicon());
+                    bitmap.Dispose();
                 }
                 else
                 {
@@ -430,7 +428,6 @@ namespace CalnoTra
                         {
                             double lngRadius;
                             long i, j;
-                            byte bytRed, bytGreen, bytBlue;
                             long x, y;
                             ImageRedEyes = new Bitmap(pcr.Image);
                             // The drag may run in any direction; Downpnt becomes the top-left corner
@@ -452,12 +449,9 @@ namespace CalnoTra
                                     // redness, so the square's corners are left untouched.
                                     lngRadius = fGetZone(x, y, i, j, ((Uppnt.X + Downpnt.X) / 2), ((Uppnt.Y + Downpnt.Y) / 2));
                                     Color pg = ImageRedEyes.GetPixel((int)x, (int)y);
-                                    bytRed = pg.R;
-                                    bytGreen = pg.G;
-                                    bytBlue = pg.B;
                                     if (lngRadius < 100)
                                     {
-                                        if (fPixelIsTooRed(bytRed, bytGreen, bytBlue) == true)
+                                        if (fPixelIsTooRed(pg.R, pg.G, pg.B) == true)
                                         {
                                             // Converts a too-red pixel to a weighted gray (0.3 R +
                                             // 0.59 G + 0.11 B), scaled by 150/darken. At darken
@@ -511,8 +505,6 @@ namespace CalnoTra
                             FlushMemory();
 
                         }
-
-                        Point current = new Point(pnt.X, pnt.Y);
                     }
                 }
                 catch (Exception ex)
@@ -527,11 +519,9 @@ namespace CalnoTra
 
                 if (pcr.pzoom)
                 {
-                    Bitmap bitmap1 = new Bitmap(pictureBox4.Image);
-                    IntPtr intPtr = bitmap1.GetHicon();
-                    Cursor cursor1 = new Cursor(intPtr);
-                    panel2.Cursor = cursor1;
-                    bitmap1.Dispose();
+                    Bitmap bitmap = new Bitmap(pictureBox4.Image);
+                    panel2.Cursor = new Cursor(bitmap.GetHicon());
+                    bitmap.Dispose();
                 }
                 else
                 {
@@ -571,20 +561,14 @@ namespace CalnoTra
             double distance, s;
             s = (x - xc) * (x - xc) + (y - yc) * (y - yc);
             distance = System.Math.Sqrt(System.Math.Abs(s));
-            fGet = (distance / r) * 100;
-            return fGet;
+            return (distance / r) * 100;
         }
 
         public bool fPixelIsTooRed(byte r, byte g, byte b)
         {
-            bool functionReturnValue = false;
             // A pixel counts as red only when red exceeds both green and blue by more than 25.
             // R=200, G=180, B=50 fails because green is too close.
-            if ((float)r > (float)b + 25 && (float)r > (float)g + 25)
-                functionReturnValue = true;
-            else
-                functionReturnValue = false;
-            return functionReturnValue;
+            return r > b + 25 && r > g + 25;
         }
 
         /// <summary>
@@ -717,11 +701,9 @@ namespace CalnoTra
             {
                 pcr.pzoom = true;
 
-                Bitmap bitmap1 = new Bitmap(pictureBox3.Image);
-                IntPtr intPtr = bitmap1.GetHicon();
-                Cursor cursor1 = new Cursor(intPtr);
-                panel2.Cursor = cursor1;
-                bitmap1.Dispose();
+                Bitmap bitmap = new Bitmap(pictureBox3.Image);
+                panel2.Cursor = new Cursor(bitmap.GetHicon());
+                bitmap.Dispose();
 
                 vButton15.Image = pictureBox5.Image;
                 zoom = false;

@@ -67,9 +67,7 @@ namespace CalnoTra
         int Hhue;
         int Hsaturationh;
         int Hlimunance;
-        int Hresize;
         int Hrotate;
-        int HRedEyes;
         /// <summary>
         /// Exposure is the only slider value stored as a double. The others are whole numbers.
         /// </summary>
@@ -170,7 +168,6 @@ namespace CalnoTra
         Bitmap ImageRedEyes;
 
         //Rotate 
-        double fGet;
         Bitmap imageRotate;
 
         SplashForm splF;

@@ -31,7 +31,7 @@ namespace CalnoTra
                 alpha2 -= 2 * Math.PI;
             double w, h;
 
-            double r, Srot1, Srot2, Sr1, Sr2;
+            double r, Srot1, Srot2, Sr2;
             // Quadrants one and three pair cosine with width, and two and four pair it with
             // height, so the same sums give the bounding box.
             if (((alpha2 >= 0) && (alpha2 < Math.PI / 2)) || ((alpha2 >= Math.PI) && (alpha2 < Math.PI * 1.5)))

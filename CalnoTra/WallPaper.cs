@@ -53,12 +53,9 @@ namespace CalnoTra
             ConvertSourceFileToBmp(sourceImageFilePath, tempImageFilePath, scaleStyle, backColor);
             SetRegistryKeyForWallpaper("Wallpaper", tempImageFilePath);
 
-            int Ret;
             // SPIF_SENDCHANGE broadcasts the change to running windows, and a return of zero means
             // failure.
-            Ret = SystemParametersInfo(SPI_SETDESKWALLPAPER, 1, tempImageFilePath, SPIF_SENDCHANGE);
-            // If the API call fails.
-            if (Ret == 0)
+            if (SystemParametersInfo(SPI_SETDESKWALLPAPER, 1, tempImageFilePath, SPIF_SENDCHANGE) == 0)
             {
                 throw new Exception("Could not change wallpaper.");
             }
@@ -91,7 +88,6 @@ namespace CalnoTra
             Key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Control Panel\\Desktop", true);
             Key.SetValue(keyName, value);
             Key.Close();
-            Key = null;
         }
     }
 }
