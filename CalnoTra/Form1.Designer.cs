@@ -2801,13 +2801,13 @@ namespace CalnoTra
 
     private void vButton18_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
     {
-        System.Windows.Forms.DialogResult dialogResult2 = System.Windows.Forms.MessageBox.Show("Do you want to delete selected effect", "Solronex -Lite-", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation);
-        if (dialogResult2 == System.Windows.Forms.DialogResult.Yes)
+        System.Windows.Forms.DialogResult dialogResult = System.Windows.Forms.MessageBox.Show("Do you want to delete selected effect", "Solronex -Lite-", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation);
+        if (dialogResult == System.Windows.Forms.DialogResult.Yes)
         {
             if (listBox3.SelectedIndex > 9)
             {
-                string path2 = System.Windows.Forms.Application.StartupPath + @"\Effect\" + listBox3.SelectedItem.ToString() + ".pelb";
-                System.IO.File.Delete(path2);
+                string path = System.Windows.Forms.Application.StartupPath + @"\Effect\" + listBox3.SelectedItem.ToString() + ".pelb";
+                System.IO.File.Delete(path);
                 listBox3.Items.RemoveAt(listBox3.SelectedIndex);
             }
             else

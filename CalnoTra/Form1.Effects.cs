@@ -21,34 +21,34 @@ namespace CalnoTra
 		private void TempTint(Bitmap bitmap)
 		{
 			// The four branches cover each sign combination of tint and temperature, so exactly
-			// one of them runs. z1 and z2 are the negated slider values, so every colour argument
-			// built here is non-negative.
+			// one of them runs. negTint and negTemp are the negated slider values, so every colour
+			// argument built here is non-negative.
 			EffectPhotoS es=new EffectPhotoS();
-			z1=-Bar_Tint.Value;
-			z2=-Bar_Temp.Value;
-			m1=Bar_Tint.Value;
-			m2=Bar_Temp.Value;
+			negTint=-Bar_Tint.Value;
+			negTemp=-Bar_Temp.Value;
+			tint=Bar_Tint.Value;
+			temp=Bar_Temp.Value;
 			
 			// Both sliders at zero or above: red grows with both, green with temperature, blue
 			// with tint. For example, tint 40 and temperature 100 give the colour (70, 10, 10).
-			if(m1>=0 && m2>=0)
+			if(tint>=0 && temp>=0)
 			{
-				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(m1/2+m2/2,m2/10,m1/4));
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(tint/2+temp/2,temp/10,tint/4));
 			}
-			if(m1>=0 && m2<0)
+			if(tint>=0 && temp<0)
 			{
-				// With temperature negative, z2 is positive, so blue gets the largest share (tint
-				// plus z2).
-				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(z2/10,z2/4,m1+z2));
+				// With temperature negative, negTemp is positive, so blue gets the largest share
+				// (tint plus negTemp).
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(negTemp/10,negTemp/4,tint+negTemp));
 			}
-			if(m1<0 && m2<0)
+			if(tint<0 && temp<0)
 			{
 				// Both negative: red stays 0, and green and blue come from the two magnitudes.
-				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(0,z2/2+z1/2,z2/2+z1/8));
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(0,negTemp/2+negTint/2,negTemp/2+negTint/8));
 			}
-			if(m1<0 && m2>=0)
+			if(tint<0 && temp>=0)
 			{
-				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(z1/2,z1/2+m2/2,z1/4));
+				es.TempTintBitmap(bitmap,System.Drawing.Color.FromArgb(negTint/2,negTint/2+temp/2,negTint/4));
 			}
 			
 		}

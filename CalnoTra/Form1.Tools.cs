@@ -241,21 +241,20 @@ namespace CalnoTra
             Debug.WriteLine("X: " + e.MarginBounds.Left.ToString() + ", Y = " + e.MarginBounds.Top.ToString() + ", width = " + e.MarginBounds.Width.ToString() + ", height = " + e.MarginBounds.Height.ToString());
             Debug.WriteLine("X: " + e.PageBounds.Left.ToString() + ", Y = " + e.PageBounds.Top.ToString() + ", width = " + e.PageBounds.Width.ToString() + ", height = " + e.PageBounds.Height.ToString());
 
-            // imgY holds the width and imgX the height.
-            int imgY = btm.Width;
-            int imgX = btm.Height;
+            int imgWidth = btm.Width;
+            int imgHeight = btm.Height;
 
             // Only shrinks to fit the margins and never enlarges. For example, 1600x1200 in a
             // 650x900 margin area gives factor min(0.406, 0.75) = 0.406, which is 650x487, with
             // the aspect ratio kept.
-            if (imgY > e.MarginBounds.Width || imgX > e.MarginBounds.Height)
+            if (imgWidth > e.MarginBounds.Width || imgHeight > e.MarginBounds.Height)
             {
                 // The size is computed from btm, and the drawing below uses pcr.Image.
-                float factor = Math.Min((float)e.MarginBounds.Width / imgY, (float)e.MarginBounds.Height / imgX);
-                imgY = (int)(factor * imgY);
-                imgX = (int)(factor * imgX);
+                float factor = Math.Min((float)e.MarginBounds.Width / imgWidth, (float)e.MarginBounds.Height / imgHeight);
+                imgWidth = (int)(factor * imgWidth);
+                imgHeight = (int)(factor * imgHeight);
             }
-            e.Graphics.DrawImage(pcr.Image, e.MarginBounds.Left, e.MarginBounds.Top, imgY, imgX);
+            e.Graphics.DrawImage(pcr.Image, e.MarginBounds.Left, e.MarginBounds.Top, imgWidth, imgHeight);
         }
 
 

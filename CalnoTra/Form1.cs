@@ -137,10 +137,10 @@ namespace CalnoTra
         private int angle = 0;
         Point Downpnt;
         Point Uppnt;
-        int z1;
-        int z2;
-        int m1;
-        int m2;
+        int negTint;
+        int negTemp;
+        int tint;
+        int temp;
         //-------------------------------------------------------------------
 
         // Directory Files End FileInfo
